@@ -1,0 +1,9 @@
+namespace SpeedMemory.Client.Model
+{
+    /// <summary>
+    /// Marker base for requests; it adds no members.
+    /// </summary>
+    public class BaseRequest
+    {
+    }
+}

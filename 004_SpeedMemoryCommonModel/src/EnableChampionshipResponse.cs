@@ -1,0 +1,9 @@
+namespace SpeedMemory.Common.Model
+{
+    /// <summary>
+    /// Carries only the status.
+    /// </summary>
+    public class EnableChampionshipResponse : BaseResponse
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace SpeedMemory.Common.Logic
+{
+    /// <summary>
+    /// Logging contract that LogManager implements.
+    /// </summary>
+    public interface ILogManager
+    {
+        void DebugLine(string text);
+        void ErrorLine(string text);
+    }
+}

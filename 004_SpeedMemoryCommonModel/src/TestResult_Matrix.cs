@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+
+namespace SpeedMemory.Common.Model
+{
+    /// <summary>
+    /// Adds no fields to the base result.
+    /// </summary>
+    [DataContract]
+    public class TestResult_Matrix : TestResult
+    {
+        public TestResult_Matrix()
+        {
+        }
+    }
+}
