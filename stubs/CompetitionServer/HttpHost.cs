@@ -9,7 +9,7 @@ namespace CompetitionServer
 {
     /// <summary>
     /// Takes POST /SMService.svc/{JoinCompetition, SendTestResult, CreateUser} with JSON bodies
-    /// and answers with the service's JSON response.
+    /// and answers with the service's JSON response, on 127.0.0.1 and localhost.
     /// </summary>
     public class HttpHost
     {
@@ -25,6 +25,7 @@ namespace CompetitionServer
         {
             _listener = new HttpListener();
             _listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            _listener.Prefixes.Add("http://localhost:" + port + "/");
             _listener.Start();
             _listener.BeginGetContext(OnContext, null);
         }
