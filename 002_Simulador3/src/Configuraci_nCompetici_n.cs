@@ -1,5 +1,4 @@
 using System;
-using QuariNor.Common.Domain;
 using Simulador3;
 
 namespace Simulador3
@@ -88,10 +87,10 @@ namespace Simulador3
         }
 
 
-        public Config ConfigDec1s { get; set; }
-        public Config ConfigDec4s { get; set; }
-        public Config ConfigBin1s { get; set; }
-        public Config ConfigBin4s { get; set; }
+        public Configuración ConfigDec1s { get; set; }
+        public Configuración ConfigDec4s { get; set; }
+        public Configuración ConfigBin1s { get; set; }
+        public Configuración ConfigBin4s { get; set; }
 
         /// <summary>
         /// Returns 0 for any name without its own limit, such as "Color Shapes".

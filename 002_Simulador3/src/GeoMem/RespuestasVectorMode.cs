@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
-using QuariNor.Common.Logic;
+using SpeedMemory.Common.Logic;
 
 namespace Simulador3.GeoMem
 {
