@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Model;
 using Model.Communication;
-using Model.Exhibition;
 using Simulador3.Properties;
 using SpeedMemory.Client.Logic;
 using SpeedMemory.Client.Model;
@@ -329,19 +328,19 @@ namespace Simulador3
                 // below, which exits.
                 switch (response.Status)
                 {
-                    case ResponseStatus.WarningNoActiveCompetition:
+                    case ResponseStatus.NoActiveChampionship:
                         MessageBox.Show("No active championships", "Error!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
                         break;
-                    case ResponseStatus.WarningNoMoreParticipations:
+                    case ResponseStatus.CompetitionFinished:
                         MessageBox.Show("You already finished your participation in the active competition", "Error!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
                         break;
-                    case ResponseStatus.Error:
+                    case ResponseStatus.UnknownError:
                         logManager.ErrorLine(response.ErrorMessage);
                         MessageBox.Show("Couldn't connect to competition server. Please re-start the application to try again", "Error!",
                             MessageBoxButtons.OK,
@@ -350,7 +349,7 @@ namespace Simulador3
                         Application.Exit();
                         break;
 
-                    case ResponseStatus.WarningAlreadyParticipating:
+                    case ResponseStatus.CompetitionInProgress:
                         MessageBox.Show("You already started and submitted test results in this competition. You can now compete but duplicated results will be discarded.", "Warning!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
@@ -366,21 +365,21 @@ namespace Simulador3
                         });
                         break;
 
-                    case ResponseStatus.WarningInvalidAccessToken:
+                    case ResponseStatus.AuthenticationError:
                         MessageBox.Show("Your access was not authorised. Enter a valid access credencial and try again", "Error!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
                         break;
 
-                    case ResponseStatus.WarningInvalidCompetitorData:
+                    case ResponseStatus.ValidationError:
                         MessageBox.Show("Validation error. Enter your enrollment data (seat and access token) and try again", "Error!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
                         break;
 
-                    case ResponseStatus.OK:
+                    case ResponseStatus.Success:
                         competitorStateManager.SetCompetitorState(new CompetitorData
                         {
                             IdCompetitor = response.IdCompetitor,

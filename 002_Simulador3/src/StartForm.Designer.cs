@@ -262,6 +262,7 @@ namespace Simulador3 {
             this.exhibitionRd.TabIndex = 94;
             this.exhibitionRd.Text = "Exhibition";
             this.exhibitionRd.UseVisualStyleBackColor = true;
+            this.exhibitionRd.CheckedChanged += new System.EventHandler(this.exhibitionRd_CheckedChanged);
             // 
             // AmateurRd
             // 

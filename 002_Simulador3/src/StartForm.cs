@@ -7,12 +7,9 @@ using Simulador3.Properties;
 using Simulador3.GeoMem;
 using System.Diagnostics;
 using Campari.Software;
-using Simulador3.Logic;
 using SpeedMemory.Client.Logic;
-using Simulador3.Configuration;
 using SpeedMemory.Client.Model;
 using SpeedMemory.Common.Logic;
-using SpeedMemory.Security;
 
 namespace Simulador3
 {
@@ -437,6 +434,22 @@ namespace Simulador3
         #endregion
 
         /// <summary>
+        /// Exhibition asks for the speed test while none has run; leaving it puts the button back
+        /// to OK.
+        /// </summary>
+        private void exhibitionRd_CheckedChanged(object sender, EventArgs e)
+        {
+            if (exhibitionRd.Checked)
+            {
+                if (configuraciónCompetición.DelayTest <= 0)
+                    OKBtn.Text = TEST;
+            }
+            else
+                OKBtn.Text = OK;
+            OKBtn.Focus();
+        }
+
+        /// <summary>
         /// Fires both when official is checked and when another mode takes the check, so leaving
         /// official collapses the form again.
         /// </summary>
@@ -498,20 +511,20 @@ namespace Simulador3
                     // Unknown and unlisted statuses throw, so they end in the catch below with the
                     // connection error and exit.
                     switch (joinResponse.Status) {
-                        case ResponseStatus.NoActiveCompetitionsEvent:
+                        case ResponseStatus.NoActiveChampionship:
                             MessageBox.Show("No active championships", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
                             break;
-                        case ResponseStatus.AlreadyFinishedEvent:
+                        case ResponseStatus.CompetitionFinished:
                             MessageBox.Show("You already finished your participation in the active competition", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
                             break;
-                        case ResponseStatus.Unknown:
+                        case ResponseStatus.UnknownError:
                             log.ErrorLine(joinResponse.ErrorMessage);
                             throw new Exception("Unknown response status[" + joinResponse.ErrorMessage + "]");
                         // A competitor resuming a competition gets a warning, then the same state
                         // record as an authorised one.
-                        case ResponseStatus.MustResumeAndOrReplayEvent:
+                        case ResponseStatus.CompetitionInProgress:
                             MessageBox.Show("You already started and submitted test results in this competition. You can now compete but duplicated results will be discarded.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             competitorStateManager.SetCompetitorState(new CompetitorData
                             {
@@ -521,7 +534,7 @@ namespace Simulador3
                                 Title = joinResponse.Title
                             });
                             break;
-                        case ResponseStatus.Unauthorised:
+                        case ResponseStatus.AuthenticationError:
                             MessageBox.Show("Your access was not authorised. Enter a valid access credencial and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
                             break;
@@ -529,7 +542,7 @@ namespace Simulador3
                             MessageBox.Show("Validation error. Enter your enrollment data (seat and access token) and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
                             break;
-                        case ResponseStatus.Authorized:
+                        case ResponseStatus.Success:
                             competitorStateManager.SetCompetitorState(new CompetitorData
                             {
                                 IdCompetitor = joinResponse.IdCompetitor,

@@ -96,19 +96,23 @@ namespace SpeedMemory.Tests
         [Fact]
         public void BinaryLettersSurviveASaveAndAnOpen()
         {
-            var binarios = new Binarios();
-            binarios.GuardaBinarios(new[] { "a", "b", "c", "d" }.Select(letra => new TextBox { Text = letra }).ToList());
-            var ruta = Path.GetTempFileName();
-            binarios.GuardarConfigBinarios(ruta);
+            // The boxes are controls: they belong to the thread that shows forms.
+            Ui.Run(() =>
+            {
+                var binarios = new Binarios();
+                binarios.GuardaBinarios(new[] { "a", "b", "c", "d" }.Select(letra => new TextBox { Text = letra }).ToList());
+                var ruta = Path.GetTempFileName();
+                binarios.GuardarConfigBinarios(ruta);
 
-            var abiertos = new Binarios();
-            abiertos.AbrirConfigBinarios(ruta);
-            File.Delete(ruta);
+                var abiertos = new Binarios();
+                abiertos.AbrirConfigBinarios(ruta);
+                File.Delete(ruta);
 
-            Assert.Equal("10", abiertos.LetraaBinario("c", 2));
-            Assert.Equal("d", abiertos.LetrasenBinario(2, 3));
-            Assert.Equal("", abiertos.LetraaBinario("c", 3));
-            Assert.Equal("0101", abiertos.ConvierteaBinario(5, 4));
+                Assert.Equal("10", abiertos.LetraaBinario("c", 2));
+                Assert.Equal("d", abiertos.LetrasenBinario(2, 3));
+                Assert.Equal("", abiertos.LetraaBinario("c", 3));
+                Assert.Equal("0101", abiertos.ConvierteaBinario(5, 4));
+            });
         }
 
         [Fact]

@@ -2,12 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Simulador3.GeoMem.Screens;
-using Simulador3.GeoMem.Screens.Calibracion;
-using Simulador3.GeoMem.Model;
-using SMCommonLib;
-using Simulador3.GeoMem.Screens.Controles;
-using Simulador3.GeoMem.VectorMode.Screens;
 
 namespace Simulador3.GeoMem
 {

@@ -1610,7 +1610,7 @@ namespace Simulador3.GeoMem
             this.splitContainer1.SuspendLayout();
             this.ConfigTab.SuspendLayout();
             this.colorShapesTab.SuspendLayout();
-            this.pictureBox1.BeginInit();
+            ((ISupportInitialize) this.pictureBox1).BeginInit();
             this.splitContainer2.BeginInit();
             this.splitContainer2.Panel1.SuspendLayout();
             this.splitContainer2.Panel2.SuspendLayout();
@@ -2075,7 +2075,7 @@ namespace Simulador3.GeoMem
             this.ConfigTab.ResumeLayout(false);
             this.colorShapesTab.ResumeLayout(false);
             this.colorShapesTab.PerformLayout();
-            this.pictureBox1.EndInit();
+            ((ISupportInitialize) this.pictureBox1).EndInit();
             this.splitContainer2.Panel1.ResumeLayout(false);
             this.splitContainer2.Panel1.PerformLayout();
             this.splitContainer2.Panel2.ResumeLayout(false);

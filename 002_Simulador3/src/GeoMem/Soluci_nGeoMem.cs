@@ -8,7 +8,6 @@ using System.Drawing;
 using Simulador3.Properties;
 
 using Communication;
-using SMCommonLib.Logic;
 using System.ComponentModel;
 
 using SpeedMemory.Client.Logic;
@@ -642,15 +641,15 @@ namespace Simulador3.GeoMem
                                                                                 { 
                                                                                     IdCompetitor  = competitorStateManager.IdCompetitor,
                                                                                     AttemptCount = attemptCount,
-                                                                                    TestType = TestType.ColorShape,
+                                                                                    TestType = TestType.ColorShapes,
                                                                                     VisibleTime = visibleTime,
                                                                                     Corrects = corrects,
                                                                                     Points  = points
                                                                                 }
                                                                 );
 
-                    // Outcomes: Success stops. Communication error, duplicated or out-of-order
-                    // attempt, or local error shows a message and closes the application.
+                    // Outcomes: Success stops. Validation error, finished competition, no active
+                    // championship or unknown competitor shows a message and closes the application.
                     // TestAlreadyPassed only warns. Any other status offers a retry.
                     testTask.ContinueWith(
                         (Task) =>
@@ -662,10 +661,10 @@ namespace Simulador3.GeoMem
                                 logManager.DebugLine("ColorShapes attempt[" + attemptCount + "] sent successfully");
                                 showRetryMsg = false;
                             }
-                            else if (testTask.Result.Status == ResponseStatus.CommunicationError
-                                     || testTask.Result.Status == ResponseStatus.AttemptDuplicated
-                                     || testTask.Result.Status == ResponseStatus.AttemptOutOfOrder
-                                     || testTask.Result.Status == ResponseStatus.TestLocalError)
+                            else if (testTask.Result.Status == ResponseStatus.ValidationError
+                                     || testTask.Result.Status == ResponseStatus.CompetitionFinished
+                                     || testTask.Result.Status == ResponseStatus.NoActiveChampionship
+                                     || testTask.Result.Status == ResponseStatus.CompetitorNotFound)
                             {
                                 logManager.ErrorLine("ColorShapes attempt[" + attemptCount + "]  - Fatal error[" + testTask.Result.Status + "]:" + testTask.Result.ErrorMessage);
                                 MessageBox.Show("A fatal error was detected. The program will close to preserve data integrity", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);

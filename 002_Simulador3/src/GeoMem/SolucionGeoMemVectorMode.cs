@@ -851,21 +851,21 @@ namespace Simulador3.GeoMem
                     task.ContinueWith((Task) =>
                       {
                           bool error = true;
-                          if (task.Result.Status == ResponseStatus.Ok)
+                          if (task.Result.Status == ResponseStatus.Success)
                           {
                               logManager.DebugLine("ColorShapes attempt[" + attemptCount + "] sent successfully");
                               error = false;
                           }
-                          else if (task.Result.Status == ResponseStatus.ErrorDesconocido
-                              || task.Result.Status == ResponseStatus.ErrorWCFFault
-                              || task.Result.Status == ResponseStatus.ErrorInternoServidor
-                              || task.Result.Status == ResponseStatus.ErrorRemotingException)
+                          else if (task.Result.Status == ResponseStatus.ValidationError
+                              || task.Result.Status == ResponseStatus.CompetitionFinished
+                              || task.Result.Status == ResponseStatus.NoActiveChampionship
+                              || task.Result.Status == ResponseStatus.CompetitorNotFound)
                           {
                               logManager.ErrorLine("ColorShapes attempt[" + attemptCount + "] " + " - Fatal error[" + task.Result.Status + "]:" + task.Result.ErrorMessage);
                               MessageBox.Show("A fatal error was detected. The program will close to preserve data integrity", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                               Application.Exit();
                           }
-                          else if (task.Result.Status == ResponseStatus.ErrorTestYaSuperado)
+                          else if (task.Result.Status == ResponseStatus.TestAlreadyPassed)
                           {
                               logManager.ErrorLine("ColorShapes attempt[" + attemptCount + "] " + " discarded as the test was already passed");
                               error = false;
@@ -915,7 +915,7 @@ namespace Simulador3.GeoMem
                 Model.ColorShapesAttempt attempt = new Model.ColorShapesAttempt() { Corrects = corrects, AttemptCount = attemptCount, Points = points, CompetitorName = Properties.Settings.Default.Name };        
                 Model.Communication.AttemptCD cd = new Model.Communication.AttemptCD() { Attempt = attempt, ChampionshipPassword = configuraciónCompetición.CódigoSeguridad };
                 client.SendCompleted += new EventHandler<AsyncCompletedEventArgs>(client_SendCompleted);
-                client.SendAsync(cd, SimulatorCommands.Scores);
+                client.SendAsync(cd, 0);
             }
             catch (Exception ex)
             {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Simulador3.Communication;
-using Simulador3.Model;
 
 
 namespace Simulador3.GeoMem {

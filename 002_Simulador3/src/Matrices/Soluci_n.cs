@@ -9,15 +9,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Communication;
 using Model;
-using Model.Values;
 using Simulador3.Joker;
 using Simulador3.Numérico;
 using Simulador3.Properties;
-using SMClientLib;
 using SpeedMemory.Client.Logic;
 using SpeedMemory.Common.Logic;
 using SpeedMemory.Client.Model;
-using SpeedMemory_Simulator;
 using MatrixAttempt = Model.MatrixAttempt;
 
 #endregion
@@ -173,6 +170,17 @@ namespace Simulador3.Matrices
             padre.KeyPreview = true;
             padre.KeyDown += padre_KeyDown;
             splitContainer1.Focus();
+        }
+
+        /// <summary>
+        /// One proposed sequence per matrix, every cell '0'.
+        /// </summary>
+        private void InicializarSoluciónPropuesta()
+        {
+            for (int i = 0; i < matrices.Length; i++)
+            {
+                soluciónPropuesta[i] = new string('0', matrices[i].Size.Height * matrices[i].Size.Width);
+            }
         }
 
         /// <summary>
@@ -1259,7 +1267,7 @@ namespace Simulador3.Matrices
                     {
                         IdCompetitor = competitorStateManager.IdCompetitor,
                         AttemptCount = attemptCount,
-                        TestType = TestType.Matrices,
+                        TestType = TestType.Matrix,
                         Rows = rows,
                         Columns = columns,
                         Corrects = corrects,

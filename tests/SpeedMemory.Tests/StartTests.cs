@@ -1,0 +1,184 @@
+namespace SpeedMemory.Tests
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Windows.Forms;
+    using CompetitionServer;
+    using Simulador3;
+    using Simulador3.GeoMem;
+    using Simulador3.Joker;
+    using Simulador3.Matrices;
+    using Simulador3.Properties;
+    using SpeedMemory.Client.Logic;
+    using Xunit;
+
+    /// <summary>
+    /// The start window, the simulator window and the joker dialog, as the program opens them.
+    /// </summary>
+    public class StartTests
+    {
+        [Fact]
+        public void TheStartWindowShowsTheEnabledModesAndKeepsThePersonalData()
+        {
+            Ui.Run(() =>
+            {
+                bool testMode = Settings.Default.TestModeEnabled;
+                Settings.Default.TestModeEnabled = false;
+                try
+                {
+                    var start = new StartForm();
+                    start.Show();
+                    Assert.True(Ui.Find<RadioButton>(start, "trainingRd").Checked);
+                    Assert.False(Ui.Find<RadioButton>(start, "testRd").Visible);
+                    // The hidden mode leaves no gap: school follows training.
+                    Assert.Equal(40, Ui.Find<RadioButton>(start, "AmateurRd").Location.Y);
+                    Ui.Find<TextBox>(start, "nameTextBox").Text = "T-100";
+                    Ui.Find<TextBox>(start, "PlaceTextBox").Text = "7";
+                    Ui.Find<TextBox>(start, "hostTextBox").Text = "localhost:8085";
+                    Ui.Call(start, "GuardarDatosPersonales");
+                    start.Close();
+
+                    var again = new StartForm();
+                    again.Show();
+                    Assert.Equal("T-100", Ui.Find<TextBox>(again, "nameTextBox").Text);
+                    Assert.Equal("7", Ui.Find<TextBox>(again, "PlaceTextBox").Text);
+                    Assert.Equal("localhost:8085", Ui.Find<TextBox>(again, "hostTextBox").Text);
+                    again.Close();
+                }
+                finally
+                {
+                    Settings.Default.TestModeEnabled = testMode;
+                    Settings.Default.Save();
+                }
+            });
+        }
+
+        [Fact]
+        public void ExhibitionRunsTheSpeedTestAndReportsTheBand()
+        {
+            Ui.Run(() =>
+            {
+                var start = new StartForm();
+                start.Show();
+                var ok = Ui.Find<Button>(start, "OKBtn");
+
+                Ui.Find<RadioButton>(start, "exhibitionRd").Checked = true;
+                Assert.Equal("Speed Test", ok.Text);
+                Ui.Click(ok);
+
+                var conf = (ConfiguraciónCompetición)Ui.Field(start, "configuraciónCompetición");
+                Assert.NotEqual(100.0, conf.DelayTest);
+                string band = Ui.Find<Label>(start, "resultadoTestLabel").Text;
+                Assert.Contains(band, new[] { "Good speed", "Sufficient speed", "NOT PASSED, try again" });
+                Assert.Equal(band == "NOT PASSED, try again" ? "Speed Test" : "OK", ok.Text);
+                start.Close();
+            });
+        }
+
+        [Fact]
+        public void ACompetitionOpensOnTheFirstColorShapesRound()
+        {
+            Ui.Run(() =>
+            {
+                var simulator = new Speed_Memory_Simulator
+                {
+                    configuraciónCompetición = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.Test }
+                };
+                simulator.Show();
+
+                var round = Ui.Child<GeoMemVectorMode>(simulator);
+                Assert.Equal("Attempt: 1", Ui.Find<Label>(round, "intento2Lbl").Text);
+                simulator.Close();
+            });
+        }
+
+        [Fact]
+        public void TrainingOpensTheColorShapesAndMatrixWindows()
+        {
+            Ui.Run(() =>
+            {
+                var simulator = new Speed_Memory_Simulator
+                {
+                    configuraciónCompetición = new ConfiguraciónCompetición { EntrenamientoInicial = true, tipoEjecución = TipoEjecución.Training }
+                };
+                simulator.Show();
+                Form opened = null;
+
+                Ui.WhenOpen<GeoMemForm>(form => { opened = form; form.Close(); });
+                Ui.Click(Ui.Find<Button>(simulator, "colorShapesBtn"));
+                Assert.IsType<GeoMemForm>(opened);
+                Ui.WhenOpen<MatrixMemForm>(form => { opened = form; form.Close(); });
+                Ui.Click(Ui.Find<Button>(simulator, "matrixBtn"));
+                Assert.IsType<MatrixMemForm>(opened);
+                simulator.Close();
+            });
+        }
+
+        [Fact]
+        public void TheJokerDialogSetsTheChosenDiscipline()
+        {
+            Ui.Run(() =>
+            {
+                var conf = new ConfiguraciónCompetición();
+                var joker = new JokerForm(conf, new Resultados()) { dec4s = true, bin1s = true };
+                joker.Show();
+
+                var options = joker.Controls.OfType<RadioButton>().ToList();
+                Assert.Equal(new[] { "Decimal 4 seconds", "Binary 1 second" }, options.Select(o => o.Text));
+                Assert.True(options[0].Checked);
+                options[1].Checked = true;
+                Ui.Click(Ui.Find<Button>(joker, "okBtn"));
+
+                Assert.Equal(Prueba.Binary1Second, conf.Prueba);
+                Assert.Equal("Binary 1 second", conf.Comodín);
+            });
+        }
+
+        [Fact]
+        public void OfficialCompetitionJoinsTheCompetitionServer()
+        {
+            Ui.Run(() =>
+            {
+                var competitors = Path.GetTempFileName();
+                File.WriteAllText(competitors, "T-200;Eva;Alumna\n");
+                var server = new HttpHost(new CompetitionService(competitors));
+                int port = Ports.Free();
+                server.Start(port);
+                try
+                {
+                    Assert.Null(Join(port, "T-200"));
+                    Assert.Equal("Eva", CompetitorStateManager.GetInstance().Name);
+
+                    Ui.MessageBoxes.Clear();
+                    Assert.Equal("Your access was not authorised. Enter a valid access credencial and try again", Join(port, "T-999"));
+                }
+                finally
+                {
+                    server.Stop();
+                    File.Delete(competitors);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Joins with the token from the start window; closes the simulator when it opens. Gives
+        /// the first message shown, if any.
+        /// </summary>
+        static string Join(int port, string token)
+        {
+            var start = new StartForm();
+            start.Show();
+            Ui.Find<RadioButton>(start, "officialRd").Checked = true;
+            Ui.Find<TextBox>(start, "hostTextBox").Text = "127.0.0.1:" + port;
+            Ui.Find<TextBox>(start, "nameTextBox").Text = token;
+            Ui.Find<TextBox>(start, "PlaceTextBox").Text = "4";
+            bool opened = false;
+            Ui.WhenOpen<Speed_Memory_Simulator>(simulator => { opened = true; simulator.Close(); });
+            Ui.Click(Ui.Find<Button>(start, "OKBtn"));
+            Ui.Until(() => opened || Ui.MessageBoxes.Count > 0);
+            start.Close();
+            return Ui.MessageBoxes.FirstOrDefault();
+        }
+    }
+}
