@@ -39,6 +39,14 @@ namespace SpeedMemory.Tests
                     Ui.Call(start, "GuardarDatosPersonales");
                     start.Close();
 
+                    // The next start of the program reads the saved file, settings not touched
+                    // here included.
+                    var saved = new Settings();
+                    Assert.Equal("T-100", saved.Name);
+                    Assert.Equal("localhost:8085", saved.Host);
+                    Assert.Equal(Settings.Default.ColorShapes8, saved.ColorShapes8);
+                    Assert.Equal(Settings.Default.PublicVersionApp, saved.PublicVersionApp);
+
                     var again = new StartForm();
                     again.Show();
                     Assert.Equal("T-100", Ui.Find<TextBox>(again, "nameTextBox").Text);
