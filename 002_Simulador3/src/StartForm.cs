@@ -514,11 +514,11 @@ namespace Simulador3
                         case ResponseStatus.NoActiveChampionship:
                             MessageBox.Show("No active championships", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
-                            break;
+                            return;
                         case ResponseStatus.CompetitionFinished:
                             MessageBox.Show("You already finished your participation in the active competition", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
-                            break;
+                            return;
                         case ResponseStatus.UnknownError:
                             log.ErrorLine(joinResponse.ErrorMessage);
                             throw new Exception("Unknown response status[" + joinResponse.ErrorMessage + "]");
@@ -537,11 +537,11 @@ namespace Simulador3
                         case ResponseStatus.AuthenticationError:
                             MessageBox.Show("Your access was not authorised. Enter a valid access credencial and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
-                            break;
+                            return;
                         case ResponseStatus.ValidationError:
                             MessageBox.Show("Validation error. Enter your enrollment data (seat and access token) and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Application.Exit();
-                            break;
+                            return;
                         case ResponseStatus.Success:
                             competitorStateManager.SetCompetitorState(new CompetitorData
                             {

@@ -155,11 +155,15 @@ namespace SpeedMemory.Tests
                 server.Start(port);
                 try
                 {
-                    Assert.Null(Join(port, "T-200"));
+                    ConfiguraciónCompetición conf;
+                    Assert.Null(Join(port, "T-200", out conf));
+                    Assert.True(conf.Competición);
                     Assert.Equal("Eva", CompetitorStateManager.GetInstance().Name);
 
                     Ui.MessageBoxes.Clear();
-                    Assert.Equal("Your access was not authorised. Enter a valid access credencial and try again", Join(port, "T-999"));
+                    Assert.Equal("Your access was not authorised. Enter a valid access credencial and try again", Join(port, "T-999", out conf));
+                    // A refused competitor goes no further than the message.
+                    Assert.False(conf.Competición);
                 }
                 finally
                 {
@@ -171,9 +175,9 @@ namespace SpeedMemory.Tests
 
         /// <summary>
         /// Joins with the token from the start window; closes the simulator when it opens. Gives
-        /// the first message shown, if any.
+        /// the first message shown, if any, and the start window's configuration.
         /// </summary>
-        static string Join(int port, string token)
+        static string Join(int port, string token, out ConfiguraciónCompetición conf)
         {
             var start = new StartForm();
             start.Show();
@@ -185,6 +189,10 @@ namespace SpeedMemory.Tests
             Ui.WhenOpen<Speed_Memory_Simulator>(simulator => { opened = true; simulator.Close(); });
             Ui.Click(Ui.Find<Button>(start, "OKBtn"));
             Ui.Until(() => opened || Ui.MessageBoxes.Count > 0);
+            // What follows a refusal has its time to show.
+            var settled = DateTime.Now.AddMilliseconds(500);
+            Ui.Until(() => DateTime.Now > settled);
+            conf = (ConfiguraciónCompetición)Ui.Field(start, "configuraciónCompetición");
             start.Close();
             return Ui.MessageBoxes.FirstOrDefault();
         }
