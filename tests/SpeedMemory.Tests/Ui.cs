@@ -143,11 +143,6 @@ namespace SpeedMemory.Tests
             return Member(target.GetType(), name).GetValue(target);
         }
 
-        public static void SetField(object target, string name, object value)
-        {
-            Member(target.GetType(), name).SetValue(target, value);
-        }
-
         /// <summary>
         /// Calls a handler or other method of a form or control, by name.
         /// </summary>
