@@ -172,7 +172,7 @@ namespace Simulador3.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Brown")]
+        [global::System.Configuration.DefaultSettingValueAttribute("151, 75, 0")]
         public global::System.Drawing.Color ColorShapes2
         {
             get { return ((global::System.Drawing.Color)(this["ColorShapes2"])); }
@@ -188,7 +188,7 @@ namespace Simulador3.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Orange")]
+        [global::System.Configuration.DefaultSettingValueAttribute("255, 140, 85")]
         public global::System.Drawing.Color ColorShapes4
         {
             get { return ((global::System.Drawing.Color)(this["ColorShapes4"])); }
@@ -204,7 +204,7 @@ namespace Simulador3.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Green")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Lime")]
         public global::System.Drawing.Color ColorShapes6
         {
             get { return ((global::System.Drawing.Color)(this["ColorShapes6"])); }

@@ -522,6 +522,7 @@ namespace Simulador3.GeoMem
                     int num2 = this.rShapes.Next(this.vectores.colors.Count);
                     Color color = this.vectores.colors[num2];
                     this.Figura.Visible = true;
+                    Application.DoEvents();
                     Shape shape = new Shape();
                     shape.Type = type;
                     shape.Color = color;

@@ -110,9 +110,12 @@ namespace Simulador3.GeoMem {
                     Shape shape = new Shape();
                     shape.Type = respuestas.SolucionCorrecta[i + (página - 1) * 15].Type;
                     shape.Color = respuestas.SolucionCorrecta[i + (página - 1) * 15].Color;
+                    // The panel is shown before its Graphics is made and the pending events run,
+                    // so the repaint that showing it brings comes before the shape, not after.
+                    panelsSolucion[i].Visible = true;
                     Graphics graphicsPanelShape = panelsSolucion[i].CreateGraphics();
                     graphicsPanelShape.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                    panelsSolucion[i].Visible = true;
+                    Application.DoEvents();
                     panelsSolucion[i].Controls.Clear();
                     // Refresh repaints the panel at once, which clears the previous page's shape.
                     // It must come before drawing, or that repaint would wipe the new shape. A
@@ -191,9 +194,10 @@ namespace Simulador3.GeoMem {
                     Shape shape = new Shape();
                     shape.Type = respuestas.SolucionCorrecta[i + (página - 1) * 15].Type;
                     shape.Color = respuestas.SolucionCorrecta[i + (página - 1) * 15].Color;
+                    panelsSolucion[i].Visible = true;
                     Graphics graphicsPanelShape = panelsSolucion[i].CreateGraphics();
                     graphicsPanelShape.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                    panelsSolucion[i].Visible = true;
+                    Application.DoEvents();
                     panelsSolucion[i].Controls.Clear();
                     panelsSolucion[i].Refresh();
                     switch (shape.Type)
