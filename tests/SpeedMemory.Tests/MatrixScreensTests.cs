@@ -1,6 +1,9 @@
 namespace SpeedMemory.Tests
 {
     using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
     using Simulador3;
     using Simulador3.Matrices;
@@ -40,6 +43,23 @@ namespace SpeedMemory.Tests
                     Assert.Equal(new System.Drawing.Size(3, 2), matrices[1].Size);
                     Assert.Equal("1 correct", Ui.Find<Label>(solución, "númeroCorrectasLabel").Text);
                     Assert.Equal("6 Points", solución.lblTotal.Text);
+
+                    // The letter table: typed letters reach the saved file, and an opened file
+                    // shows in the boxes of the group on screen.
+                    Ui.Find<NumericUpDown>(solución, "gruposBinariosNum").Value = 2;
+                    var cajas = (List<TextBox>)Ui.Field(solución, "textBoxBinarios");
+                    for (int i = 0; i < cajas.Count; i++)
+                        cajas[i].Text = "abcd"[i].ToString();
+                    Ui.FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+                    Ui.Call(solución, "GuardarBinariosButton_Click", null, EventArgs.Empty);
+                    cajas.ForEach(caja => caja.Text = "");
+                    Ui.Call(solución, "AbrirBinariosButton_Click", null, EventArgs.Empty);
+                    File.Delete(Ui.FileName);
+                    Assert.Equal("abcd", string.Concat(cajas.Select(caja => caja.Text)));
+
+                    // Closing the tab keeps the direction shown (to the right) for the next start.
+                    Ui.Call(solución, "CierraConfig");
+                    Assert.True(new Settings().DerechaMatrices);
                 }
                 finally
                 {

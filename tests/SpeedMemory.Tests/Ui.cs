@@ -12,7 +12,7 @@ namespace SpeedMemory.Tests
 
     /// <summary>
     /// Drives the program's forms under a display: pumps messages, finds controls and fields,
-    /// and answers message boxes.
+    /// and answers message boxes and file dialogs.
     /// </summary>
     static class Ui
     {
@@ -22,6 +22,10 @@ namespace SpeedMemory.Tests
         /// Texts of the message boxes answered during the test.
         /// </summary>
         public static List<string> MessageBoxes = new List<string>();
+        /// <summary>
+        /// The file that open and save dialogs are answered with.
+        /// </summary>
+        public static string FileName;
 
         static System.Windows.Forms.Timer _answerer;
         static List<System.Windows.Forms.Timer> _waiting = new List<System.Windows.Forms.Timer>();
@@ -89,6 +93,12 @@ namespace SpeedMemory.Tests
                 {
                     MessageBoxes.Add((string)Field(form, "msgbox_text"));
                     form.DialogResult = _answer;
+                }
+                else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                {
+                    var dialog = Field(form, "owner");
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = FileName;
+                    Click((Button)Field(dialog, "openSaveButton"));
                 }
             }
         }

@@ -1048,7 +1048,7 @@ namespace Simulador3.Matrices
             ConfigTab.Visible = false;
             verConfiguraciónBtn.Enabled = true;
 
-            if (sentidoPic.Image == Resources.derecha2)
+            if (configuraciónCompetición.derechaMatrices)
             {
                 Simulador3.Properties.Settings.Default.DerechaMatrices = true;
             }
@@ -1145,6 +1145,7 @@ namespace Simulador3.Matrices
             sfd.InitialDirectory = Application.StartupPath;
             if (sfd.ShowDialog() == DialogResult.OK)
             {
+                binarios.GuardaBinarios(textBoxBinarios);
                 binarios.GuardarConfigBinarios(sfd.FileName);
             }
         }
@@ -1157,6 +1158,7 @@ namespace Simulador3.Matrices
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 binarios.AbrirConfigBinarios(ofd.FileName);
+                RellenarGruposBinarios((Int32)(gruposBinariosNum.Value));
             }
         }
 
