@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Communication
@@ -54,6 +55,7 @@ namespace Communication
             try
             {
                 state.Client.EndConnect(result);
+                this.Send(state.Data, state.RetryCount, true);
             }
             catch (Exception exception)
             {
@@ -64,6 +66,9 @@ namespace Communication
             {
                 if (ex != null)
                 {
+                    // The socket of a failed connect or send is not used again.
+                    client.Close();
+                    client = new TcpClient();
                     if (state.RetryCount > 0)
                     {
                         this.ConnectAndSend(state.Data, --state.RetryCount);
@@ -75,9 +80,6 @@ namespace Communication
                 }
             },
             null);
-
-            if (ex == null)
-                this.Send(state.Data, state.RetryCount, true);
         }
 
         #endregion
@@ -219,10 +221,13 @@ namespace Communication
             {
                 int read = state.SourceStream.EndRead(result);
 
-                BinaryFormatter formatter = new BinaryFormatter();
+                // Only the socket messages of this library are read back.
+                BinaryFormatter formatter = new BinaryFormatter { Binder = new MessageBinder() };
                 state.DestinationStream.Write(state.Bytes, 0, read);
 
-                if (read < state.Bytes.Length)
+                // The sender closes the connection after each message, so it ends at the end of
+                // the stream, not at a short read.
+                if (read == 0)
                 {
                     state.DestinationStream.Position = 0;
                     resultObj = formatter.Deserialize(state.DestinationStream);
@@ -352,18 +357,37 @@ namespace Communication
             AsyncOperation async = result.AsyncState as AsyncOperation;
             TcpListener client = async.UserSuppliedState as TcpListener;
 
-            TcpClient newClient = client.EndAcceptTcpClient(result);
-            ClientCommunicator clientCommunicator = new ClientCommunicator(newClient);
+            Exception ex = null;
+            ClientCommunicator clientCommunicator = null;
+            try
+            {
+                clientCommunicator = new ClientCommunicator(client.EndAcceptTcpClient(result));
+            }
+            catch (Exception exception)
+            {
+                ex = exception;
+            }
             async.PostOperationCompleted(
                 (arg) =>
                 {
                     if (AcceptCompleted != null)
-                        AcceptCompleted(this, new AsyncCompletedEventArgs(null, false, clientCommunicator));
+                        AcceptCompleted(this, new AsyncCompletedEventArgs(ex, false, clientCommunicator));
                 },
                 null);
         }
 
         public event EventHandler<AsyncCompletedEventArgs> AcceptCompleted;
+    }
+
+    internal class MessageBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = typeof(MessageBinder).Assembly.GetType(typeName);
+            if (type == null)
+                throw new SerializationException("Not a message type: " + typeName);
+            return type;
+        }
     }
 
     internal class SendAsyncState

@@ -34,6 +34,11 @@ namespace CompetitionServer
 
         static void OnAccepted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Console.WriteLine("Socket: " + e.Error.Message);
+                return;
+            }
             var client = (ClientCommunicator)e.UserState;
             client.ReceiveCompleted += OnReceived;
             client.ReceiveAsync();

@@ -1,6 +1,12 @@
 namespace SpeedMemory.Tests
 {
+    using System;
     using System.ComponentModel;
+    using System.IO;
+    using System.Net.Sockets;
+    using System.Runtime.Serialization;
+    using System.Runtime.Serialization.Formatters.Binary;
+    using System.Threading;
     using System.Threading.Tasks;
     using Communication;
     using Model;
@@ -9,10 +15,11 @@ namespace SpeedMemory.Tests
 
     public class CommunicationTests
     {
-        [Fact]
-        public async Task ClientCommunicatorSendsAnAttemptToTheListener()
+        /// <summary>
+        /// A listener on the port; the task ends with what its first connection received.
+        /// </summary>
+        static Task<AsyncCompletedEventArgs> Listen(int port)
         {
-            var port = Ports.Free();
             var received = new TaskCompletionSource<AsyncCompletedEventArgs>();
             var listener = new ListenerCommunicator(port);
             listener.AcceptCompleted += (s, e) =>
@@ -23,6 +30,20 @@ namespace SpeedMemory.Tests
             };
             listener.Start();
             listener.AcceptAsync();
+            return received.Task;
+        }
+
+        static async Task<AsyncCompletedEventArgs> Within(Task<AsyncCompletedEventArgs> task)
+        {
+            Assert.Same(task, await Task.WhenAny(task, Task.Delay(10000)));
+            return await task;
+        }
+
+        [Fact]
+        public async Task ClientCommunicatorSendsAnAttemptToTheListener()
+        {
+            var port = Ports.Free();
+            var received = Listen(port);
 
             new ClientCommunicator("127.0.0.1", port).SendAsync(new AttemptCD
             {
@@ -30,8 +51,7 @@ namespace SpeedMemory.Tests
                 Attempt = new ColorShapesAttempt { Corrects = 12, AttemptCount = 2, Points = 140, CompetitorName = "Ana" }
             }, 0);
 
-            Assert.Same(received.Task, await Task.WhenAny(received.Task, Task.Delay(10000)));
-            var args = await received.Task;
+            var args = await Within(received);
             Assert.Null(args.Error);
             var data = Assert.IsType<AttemptCD>(args.UserState);
             Assert.Equal("clave", data.ChampionshipPassword);
@@ -40,6 +60,54 @@ namespace SpeedMemory.Tests
             Assert.Equal(2, attempt.AttemptCount);
             Assert.Equal(140, attempt.Points);
             Assert.Equal("Ana", attempt.CompetitorName);
+        }
+
+        [Fact]
+        public async Task AMessageThatArrivesInPiecesIsReadWhole()
+        {
+            var port = Ports.Free();
+            var received = Listen(port);
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, new ChampionshipCompetitor { CompetitorName = "Ana", Seat = "5", Title = "Maestra" });
+            var bytes = stream.ToArray();
+
+            using (var sender = new TcpClient("127.0.0.1", port))
+            {
+                sender.GetStream().Write(bytes, 0, 40);
+                Thread.Sleep(300);
+                sender.GetStream().Write(bytes, 40, bytes.Length - 40);
+            }
+
+            var args = await Within(received);
+            Assert.Null(args.Error);
+            Assert.Equal("Ana", Assert.IsType<ChampionshipCompetitor>(args.UserState).CompetitorName);
+        }
+
+        [Fact]
+        public async Task AnObjectThatIsNoSocketMessageIsRefused()
+        {
+            var port = Ports.Free();
+            var received = Listen(port);
+
+            new ClientCommunicator("127.0.0.1", port).SendAsync(new Version(1, 2), 0);
+
+            var args = await Within(received);
+            Assert.IsType<SerializationException>(args.Error);
+            Assert.Null(args.UserState);
+        }
+
+        [Fact]
+        public async Task AMessageThatCannotBeSerializedIsReportedAsNotSent()
+        {
+            var port = Ports.Free();
+            _ = Listen(port);
+            var sent = new TaskCompletionSource<AsyncCompletedEventArgs>();
+            var client = new ClientCommunicator("127.0.0.1", port);
+            client.SendCompleted += (s, e) => sent.TrySetResult(e);
+
+            client.SendAsync(new AttemptCD { Attempt = this }, 0);
+
+            Assert.IsType<SerializationException>((await Within(sent.Task)).Error);
         }
     }
 }
