@@ -48,6 +48,20 @@ namespace SpeedMemory.Tests
         }
 
         [Fact]
+        public void AJoinErrorWithoutACompetitorKeepsItsStatusAndMessage()
+        {
+            var response = FormatHelper.ConvertJoinCompetitionResponse(new s.JoinCompetitionResponse
+            {
+                Status = s.ResponseStatus.AuthenticationError,
+                ErrorMessage = "Unknown access token",
+                CompetitorData = null
+            });
+
+            Assert.Equal(ResponseStatus.AuthenticationError, response.Status);
+            Assert.Equal("Unknown access token", response.ErrorMessage);
+        }
+
+        [Fact]
         public void AStatusTheClientDoesNotKnowIsAFormatException()
         {
             Assert.Throws<FormatException>(() => FormatHelper.ConvertResponseStatus(s.ResponseStatus.ChampionshipAlreadyExists));

@@ -12,16 +12,16 @@ namespace SpeedMemory.Client.Logic
     {
         public static JoinCompetitionResponse ConvertJoinCompetitionResponse(s.JoinCompetitionResponse data)
         {
-            // Only the response itself is null-checked; a null CompetitorData inside it throws
-            // NullReferenceException instead of FormatException.
             if (data != null)
             {
+                // An error reply may carry no competitor; its status and message still convert.
+                s.CompetitorData competitor = data.CompetitorData ?? new s.CompetitorData();
                 return new JoinCompetitionResponse
                 {
-                    IdCompetitor = data.CompetitorData.IdCompetitor,
-                    CompetitorName = data.CompetitorData.Name,
-                    Seat = data.CompetitorData.Seat,
-                    Title = data.CompetitorData.Title,
+                    IdCompetitor = competitor.IdCompetitor,
+                    CompetitorName = competitor.Name,
+                    Seat = competitor.Seat,
+                    Title = competitor.Title,
                     Status = ConvertResponseStatus(data.Status),
                     ErrorMessage = data.ErrorMessage
                 };

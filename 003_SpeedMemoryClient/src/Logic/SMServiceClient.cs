@@ -115,6 +115,8 @@ namespace SpeedMemory.Client.Logic
             }
             catch (Exception ex)
             {
+                // A non-success HTTP status leaves its response open in the exception.
+                (ex as WebException)?.Response?.Close();
                 response.Status = ResponseStatus.UnknownError;
                 // The exception text already contains the message and the stack, so the error
                 // string repeats them.
@@ -233,6 +235,7 @@ namespace SpeedMemory.Client.Logic
                         }
                         catch (Exception ex)
                         {
+                            (ex as WebException)?.Response?.Close();
                             response.Status = ResponseStatus.UnknownError;
                             response.ErrorMessage = "Error:" + ex + " - Msg:" + ex.Message + " - Stack:" + ex.StackTrace;
                             _logger.ErrorLine(response.ErrorMessage);
@@ -311,6 +314,7 @@ namespace SpeedMemory.Client.Logic
             }
             catch (Exception ex)
             {
+                (ex as WebException)?.Response?.Close();
                 response.Status = ResponseStatus.UnknownError;
                 response.ErrorMessage = "Error:" + ex + " - Msg:" + ex.Message + " - Stack:" + ex.StackTrace;
                 _logger.ErrorLine(response.ErrorMessage);
