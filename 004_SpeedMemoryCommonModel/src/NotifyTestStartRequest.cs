@@ -9,8 +9,11 @@ namespace SpeedMemory.Common.Model
     [DataContract]
     public class NotifyTestStartRequest : BaseRequest
     {
+        [DataMember]
         public Guid IdChampionship { get; set; }
+        [DataMember]
         public int Attempt { get; set; }
+        [DataMember]
         public DateTime StartTime { get; set; }
     }
 }
