@@ -103,7 +103,7 @@ namespace Simulador3
                 configuraciónCompetición.tipoEjecución = TipoEjecución.Test;
                 // With false, a missing framework always ends the application; there is no option
                 // to continue.
-                AvisoFramework(false);
+                if (!AvisoFramework(false)) return;
                 configuraciónCompetición.Competición = true;
                 configuraciónCompetición.CódigoSeguridad = SECURITYCODE;
                 configuraciónCompetición.Test = false;
@@ -114,10 +114,10 @@ namespace Simulador3
             else if (officialRd.Checked)
             {
                 configuraciónCompetición.tipoEjecución = TipoEjecución.OfficialCompetition;
-                AvisoFramework(false);
+                if (!AvisoFramework(false)) return;
                 // Joining runs before the competition flags are set and before the simulator
-                // opens. Every failure path inside it calls Application.Exit.
-                Connect();
+                // opens. Every failure path inside it calls Application.Exit and stops here.
+                if (!Connect()) return;
                 configuraciónCompetición.Competición = true;
                 configuraciónCompetición.CódigoSeguridad = SECURITYCODE;
                 configuraciónCompetición.Test = false;
@@ -127,7 +127,7 @@ namespace Simulador3
             else if (AmateurRd.Checked)
             {
                 configuraciónCompetición.tipoEjecución = TipoEjecución.Schools;
-                AvisoFramework(false);
+                if (!AvisoFramework(false)) return;
                 configuraciónCompetición.Competición = true;
                 configuraciónCompetición.Amateur = true;
                 configuraciónCompetición.Test = false;
@@ -139,7 +139,7 @@ namespace Simulador3
             else if (exhibitionRd.Checked)
             {
                 configuraciónCompetición.tipoEjecución = TipoEjecución.Exhibition;
-                AvisoFramework(false);
+                if (!AvisoFramework(false)) return;
                 configuraciónCompetición.Exhibición = true;
                 configuraciónCompetición.Competición = true;
                 configuraciónCompetición.CódigoSeguridad = SECURITYCODE;
@@ -190,7 +190,7 @@ namespace Simulador3
             competitionRd.Checked = true;
         }
 
-        private void AvisoFramework(bool permitirSeguir)
+        private bool AvisoFramework(bool permitirSeguir)
         {
             try
             {
@@ -210,6 +210,7 @@ namespace Simulador3
                             System.Diagnostics.Process.Start(
                                 "http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
                             Application.Exit();
+                            return false;
                         }
                     }
                     else
@@ -221,6 +222,7 @@ namespace Simulador3
                         System.Diagnostics.Process.Start(
                                 "http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
                         Application.Exit();
+                        return false;
                     }
                 }
             }
@@ -233,7 +235,9 @@ namespace Simulador3
                 System.Diagnostics.Process.Start(
                         "http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
                 Application.Exit();
+                return false;
             }
+            return true;
         }
 
         private void LeerDatosPersonales()
@@ -253,10 +257,8 @@ namespace Simulador3
 
         private void CódigoTxt_KeyDown(object sender, KeyEventArgs e)
         {
-            // Calls Ok directly: the host is not copied into the configuration or server URL, and
-            // the TEST state of the button is not checked.
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Return)
-                Ok();
+                OKBtn_Click(sender, e);
         }
 
         private void EjecutarTest()
@@ -274,9 +276,10 @@ namespace Simulador3
         {
             if (exhibitionRd.Checked)
             {
-                // A DelayTest of zero or less is taken to mean no test has run yet, so exhibition
-                // asks for one. Leaving exhibition always puts the button back to OK.
-                if (configuraciónCompetición.DelayTest <= 0)
+                // A DelayTest of zero or less is taken to mean no test has run yet, and one above
+                // 11 a failed test, so exhibition asks for one. Leaving exhibition always puts the
+                // button back to OK.
+                if (configuraciónCompetición.DelayTest <= 0 || configuraciónCompetición.DelayTest > 11)
                     OKBtn.Text = TEST;
             }
             else
@@ -284,7 +287,7 @@ namespace Simulador3
             OKBtn.Focus();
         }
 
-        private void Connect()
+        private bool Connect()
         {
             ILogManager logManager = LogManager.GetInstance();
             try
@@ -293,7 +296,7 @@ namespace Simulador3
                 // exceptions, so this catch mostly handles the socket path.
                 if (Settings.Default.ServiceClient)
                 {
-                    ConnectUsingServiceClient();
+                    return ConnectUsingServiceClient();
                 }else
                 {
                     ConnectUsingSockets();
@@ -309,10 +312,12 @@ namespace Simulador3
                     MessageBoxIcon.Error);
 
                 Application.Exit();
+                return false;
             }
+            return true;
         }
 
-        private void ConnectUsingServiceClient()
+        private bool ConnectUsingServiceClient()
         {
             ILogManager logManager = LogManager.GetInstance();
             try
@@ -333,13 +338,13 @@ namespace Simulador3
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
-                        break;
+                        return false;
                     case ResponseStatus.CompetitionFinished:
                         MessageBox.Show("You already finished your participation in the active competition", "Error!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
-                        break;
+                        return false;
                     case ResponseStatus.UnknownError:
                         logManager.ErrorLine(response.ErrorMessage);
                         MessageBox.Show("Couldn't connect to competition server. Please re-start the application to try again", "Error!",
@@ -347,7 +352,7 @@ namespace Simulador3
                             MessageBoxIcon.Error);
 
                         Application.Exit();
-                        break;
+                        return false;
 
                     case ResponseStatus.CompetitionInProgress:
                         MessageBox.Show("You already started and submitted test results in this competition. You can now compete but duplicated results will be discarded.", "Warning!",
@@ -370,14 +375,14 @@ namespace Simulador3
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
-                        break;
+                        return false;
 
                     case ResponseStatus.ValidationError:
                         MessageBox.Show("Validation error. Enter your enrollment data (seat and access token) and try again", "Error!",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
                         Application.Exit();
-                        break;
+                        return false;
 
                     case ResponseStatus.Success:
                         competitorStateManager.SetCompetitorState(new CompetitorData
@@ -405,7 +410,9 @@ namespace Simulador3
                     MessageBoxIcon.Error);
 
                 Application.Exit();
+                return false;
             }
+            return true;
         }
 
         private void ConnectUsingSockets()

@@ -133,7 +133,7 @@ namespace Simulador3
                 this.ShowInTaskbar = false;
                 this.Visible = false;
                 this.configuraciónCompetición.tipoEjecución = TipoEjecución.Test;
-                this.AvisoFramework(false);
+                if (!this.AvisoFramework(false)) return;
                 this.configuraciónCompetición.Competición = true;
                 this.configuraciónCompetición.Test = false;
                 this.configuraciónCompetición.EntrenamientoInicial = false;
@@ -142,7 +142,7 @@ namespace Simulador3
             else if (AmateurRd.Checked)
             {
                 this.configuraciónCompetición.tipoEjecución = TipoEjecución.Schools;
-                this.AvisoFramework(false);
+                if (!this.AvisoFramework(false)) return;
                 this.configuraciónCompetición.Competición = true;
                 this.configuraciónCompetición.Amateur = true;
                 this.configuraciónCompetición.Test = false;
@@ -153,7 +153,7 @@ namespace Simulador3
             else if (exhibitionRd.Checked)
             {
                 this.configuraciónCompetición.tipoEjecución = TipoEjecución.Exhibition;
-                this.AvisoFramework(false);
+                if (!this.AvisoFramework(false)) return;
                 this.configuraciónCompetición.Exhibición = true;
                 this.configuraciónCompetición.Competición = true;
                 this.configuraciónCompetición.CódigoSeguridad = SECURITYCODE;
@@ -173,11 +173,15 @@ namespace Simulador3
                 // is sent.
                 this.ShowProgressControls();
                 this.configuraciónCompetición.tipoEjecución = TipoEjecución.OfficialCompetition;
-                this.AvisoFramework(false);
+                if (!this.AvisoFramework(false)) return;
 
                 // The join runs on the worker thread. The reply is handled in
                 // backgroundWorker_RunWorkerCompleted.
-                backgroundWorker.RunWorkerAsync();
+                backgroundWorker.RunWorkerAsync(new JoinCompetitionRequest
+                {
+                    Seat = this.PlaceTextBox.Text,
+                    AccessToken = this.nameTextBox.Text
+                });
             }
         }
 
@@ -362,9 +366,9 @@ namespace Simulador3
 
         /// <summary>
         /// Warns when neither .NET 3.5 nor 4.0 is detected. Any exception from the detection is
-        /// treated as missing and exits.
+        /// treated as missing and exits. Gives false when it has ended the application.
         /// </summary>
-        private void AvisoFramework(bool permitirSeguir)
+        private bool AvisoFramework(bool permitirSeguir)
         {
             try
             {
@@ -378,6 +382,7 @@ namespace Simulador3
                         {
                             Process.Start("http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
                             Application.Exit();
+                            return false;
                         }
                     }
                     else
@@ -385,6 +390,7 @@ namespace Simulador3
                         MessageBox.Show("You need to install .NET Framework 3.5 for competition. Please download and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         Process.Start("http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
                         Application.Exit();
+                        return false;
                     }
                 }
             }
@@ -393,7 +399,9 @@ namespace Simulador3
                 MessageBox.Show("You need to install .NET Framework 3.5 for competition. Please download and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Process.Start("http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
                 Application.Exit();
+                return false;
             }
+            return true;
         }
 
         private void LeerDatosPersonales()
@@ -415,7 +423,7 @@ namespace Simulador3
         {
             if (e.KeyCode == Keys.Return)
             {
-                Ok();
+                OKBtn_Click(sender, e);
             }
         }
 
@@ -434,14 +442,14 @@ namespace Simulador3
         #endregion
 
         /// <summary>
-        /// Exhibition asks for the speed test while none has run; leaving it puts the button back
-        /// to OK.
+        /// Exhibition asks for the speed test while none has run or the last one failed; leaving it
+        /// puts the button back to OK.
         /// </summary>
         private void exhibitionRd_CheckedChanged(object sender, EventArgs e)
         {
             if (exhibitionRd.Checked)
             {
-                if (configuraciónCompetición.DelayTest <= 0)
+                if (configuraciónCompetición.DelayTest <= 0 || configuraciónCompetición.DelayTest > 11)
                     OKBtn.Text = TEST;
             }
             else
@@ -466,8 +474,9 @@ namespace Simulador3
         }
 
         /// <summary>
-        /// Runs off the UI thread. Every exception is logged here and turned into a null result, so
-        /// the completed handler sees null rather than e.Error.
+        /// Runs off the UI thread, so Ok reads the seat and token and hands them in. Every exception
+        /// is logged here and turned into a null result, so the completed handler sees null rather
+        /// than e.Error.
         /// </summary>
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -477,11 +486,7 @@ namespace Simulador3
             {
                 ISMServiceClient client = SMServiceClient.GetInstance();
                 JoinCompetitionResponse result = null;
-                result = client.JoinCompetition(new JoinCompetitionRequest
-                {
-                    Seat = this.PlaceTextBox.Text,
-                    AccessToken = this.nameTextBox.Text
-                });
+                result = client.JoinCompetition((JoinCompetitionRequest)e.Argument);
                 e.Result = result;
             }
             catch (System.Exception exception)

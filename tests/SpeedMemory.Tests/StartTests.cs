@@ -156,13 +156,17 @@ namespace SpeedMemory.Tests
                 try
                 {
                     ConfiguraciónCompetición conf;
-                    Assert.Null(Join(port, "T-200", out conf));
+                    Assert.Null(Join(new StartForm(), port, "T-200", out conf));
                     Assert.True(conf.Competición);
                     Assert.Equal("Eva", CompetitorStateManager.GetInstance().Name);
 
                     Ui.MessageBoxes.Clear();
-                    Assert.Equal("Your access was not authorised. Enter a valid access credencial and try again", Join(port, "T-999", out conf));
-                    // A refused competitor goes no further than the message.
+                    Assert.Equal("Your access was not authorised. Enter a valid access credencial and try again", Join(new StartForm(), port, "T-999", out conf));
+                    // A refused competitor goes no further than the message, in the older start
+                    // window too.
+                    Assert.False(conf.Competición);
+                    Ui.MessageBoxes.Clear();
+                    Assert.Equal("Your access was not authorised. Enter a valid access credencial and try again", Join(new CódigoForm(), port, "T-999", out conf));
                     Assert.False(conf.Competición);
                 }
                 finally
@@ -177,9 +181,8 @@ namespace SpeedMemory.Tests
         /// Joins with the token from the start window; closes the simulator when it opens. Gives
         /// the first message shown, if any, and the start window's configuration.
         /// </summary>
-        static string Join(int port, string token, out ConfiguraciónCompetición conf)
+        static string Join(Form start, int port, string token, out ConfiguraciónCompetición conf)
         {
-            var start = new StartForm();
             start.Show();
             Ui.Find<RadioButton>(start, "officialRd").Checked = true;
             Ui.Find<TextBox>(start, "hostTextBox").Text = "127.0.0.1:" + port;
