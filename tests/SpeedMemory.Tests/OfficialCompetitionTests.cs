@@ -52,22 +52,26 @@ namespace SpeedMemory.Tests
         {
             var joined = SMServiceClient.GetInstance().JoinCompetition(new JoinCompetitionRequest { AccessToken = "T-300", Seat = "2" });
             CompetitorStateManager.GetInstance().SetCompetitorState(new CompetitorData { IdCompetitor = joined.IdCompetitor });
+            var resultados = new Resultados();
             Ui.Run(() =>
             {
                 var conf = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.OfficialCompetition };
                 var simulator = Simulator(conf);
                 // Nothing typed: the empty first matrix is right, the second is not.
                 var matrices = new[] { new Matriz(4, 4, Color.Blue, new string('0', 16)), new Matriz(4, 4, Color.Blue, "1" + new string('0', 15)) };
-                simulator.MuestraPlantillaSoluciónMatrixMem(0, matrices, conf, new Resultados(), new Récords());
+                simulator.MuestraPlantillaSoluciónMatrixMem(0, matrices, conf, resultados, new Récords());
                 var solución = Ui.Child<Solución>(simulator);
                 Ui.Until(() => ((Matriz[])Ui.Field(solución, "matricesSolución"))[1] != null);
 
                 Ui.Call(solución, "CheckBtn_Click", null, EventArgs.Empty);
+                // The Alt+C shortcut after the correction corrects nothing more.
+                Ui.Call(solución, "padre_KeyDown", simulator, new KeyEventArgs(Keys.Alt | Keys.C));
 
                 Ui.Until(() => _printed.ToString().Contains("test[Matrix]"));
                 simulator.Close();
             }, DialogResult.OK);
             Assert.Contains("test[Matrix] attempt[1] rows[4] columns[4] corrects[1] points[16] -> Success", _printed.ToString());
+            Assert.Single(resultados.IntentosMatrices);
         }
 
         [Fact]

@@ -252,9 +252,14 @@ namespace Simulador3.Matrices
                 }
                 else if (num == 'c' && e.Alt)
                 {
-                    Timer1.Enabled = false;
-                    CheckBtn.Enabled = false;
-                    Corregir();
+                    // As the Check button, which is disabled from then on, the shortcut corrects
+                    // the answers once.
+                    if (!mostrarSolución)
+                    {
+                        Timer1.Enabled = false;
+                        CheckBtn.Enabled = false;
+                        Corregir();
+                    }
                 }
                 else if (e.KeyValue == 48 && e.Control)
                 {
