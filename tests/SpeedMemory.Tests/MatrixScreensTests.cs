@@ -60,6 +60,11 @@ namespace SpeedMemory.Tests
                     // Closing the tab keeps the direction shown (to the right) for the next start.
                     Ui.Call(solución, "CierraConfig");
                     Assert.True(new Settings().DerechaMatrices);
+
+                    // Next starts a new round in place of this screen, which is released.
+                    Ui.Click(Ui.Find<Button>(solución, "siguienteBtn"));
+                    Assert.IsType<MatrixMem>(Ui.Child<Control>(form));
+                    Assert.True(solución.IsDisposed);
                 }
                 finally
                 {

@@ -596,6 +596,7 @@ namespace Simulador3.GeoMem
                     memorizarNúmeros.Dock = DockStyle.Fill;
                     competicion.Controls.Add(memorizarNúmeros);
                     competicion.Controls.Remove(this);
+                    this.Dispose();
                 }
             }
         }

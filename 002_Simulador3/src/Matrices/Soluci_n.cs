@@ -850,9 +850,12 @@ namespace Simulador3.Matrices
         {
             if (configuraciónCompetición.EntrenamientoInicial || configuraciónCompetición.Amateur)
             {
+                // The parent is read before Dispose, because disposing removes this control from
+                // it.
                 MatrixMemForm memoryMatrix = (MatrixMemForm)Parent;
                 if (memoryMatrix != null)
                 {
+                    Dispose();
                     memoryMatrix.MuestraMatrixMem(configuraciónCompetición, resultados, récords);
                 }
             }
@@ -926,9 +929,10 @@ namespace Simulador3.Matrices
             Speed_Memory_Simulator formularioPadre = (Speed_Memory_Simulator)Parent;
             Numérico.Numérico memoryNumeric = new Numérico.Numérico(configuraciónCompetición, resultados, récords);
             memoryNumeric.Dock = DockStyle.Fill;
-            // The new screen is added before this one is removed.
+            // The new screen is added before this one is removed and disposed.
             formularioPadre.Controls.Add(memoryNumeric);
             formularioPadre.Controls.Remove(this);
+            Dispose();
         }
 
         private void AcabarCompetición()
