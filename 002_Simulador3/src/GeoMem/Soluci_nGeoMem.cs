@@ -741,6 +741,7 @@ namespace Simulador3.GeoMem
             {
                 string error = "Error:" + ex + " - Msg:" + ex.Message + " - Stack:" + ex.StackTrace;
                 logManager.ErrorLine(error);
+                MessageBox.Show("Error al enviar los datos");
             }
         }
 

@@ -837,13 +837,14 @@ namespace Simulador3.Matrices
             SolidBrush pincel = new SolidBrush(colorRelleno);
             if (colorRelleno == Color.White)
             {
-                graphics.DrawEllipse(new Pen(Color.Black), new Rectangle(posición, tamañoChivatos));
+                graphics.DrawEllipse(Pens.Black, new Rectangle(posición, tamañoChivatos));
             }
             else
             {
-                graphics.DrawEllipse(new Pen(Color.Black), new Rectangle(posición, tamañoChivatos));
+                graphics.DrawEllipse(Pens.Black, new Rectangle(posición, tamañoChivatos));
                 graphics.FillEllipse(pincel, new Rectangle(posición, tamañoChivatos));
             }
+            pincel.Dispose();
         }
 
         private void siguienteBtn_Click(object sender, EventArgs e)
@@ -1374,6 +1375,7 @@ namespace Simulador3.Matrices
             {
                 var err = "Error:" + ex + " - Msg:" + ex.Message + " - Stack:" + ex.StackTrace;
                 log.ErrorLine(err);
+                MessageBox.Show("Error al enviar los datos");
             }
         }
 
