@@ -97,7 +97,19 @@ namespace SpeedMemory.Tests
 
                 var round = Ui.Child<GeoMemVectorMode>(simulator);
                 Assert.Equal("Attempt: 1", Ui.Find<Label>(round, "intento2Lbl").Text);
+
+                // The first shape shows with its colour's name over it, in the chosen language.
+                Ui.Find<ComboBox>(round, "idiomaComboBox").Text = "English";
+                Ui.Click(Ui.Find<Button>(round, "GOBtn"));
+                Ui.Until(() => Ui.Find<Label>(round, "lbln").Text == "1");
+                var shape = ((RespuestasVectorMode)Ui.Field(round, "respuestasVectorMode")).SolucionCorrecta[0];
+                int slot = ((Vectores)Ui.Field(round, "vectores")).colors.IndexOf(shape.Color);
+                var names = new[] { "Black", "Brown", "Red", "Orange", "Yellow", "Green", "Blue", "Purple", "Grey", "White" };
+                bool onShape = round.lblColor.Parent == Ui.Find<Panel>(round, "Figura") && round.lblColor.Visible;
+                string shown = round.lblColor.Text;
                 simulator.Close();
+                Assert.Equal(names[slot], shown);
+                Assert.True(onShape);
             });
         }
 
@@ -113,13 +125,24 @@ namespace SpeedMemory.Tests
                 simulator.Show();
                 Form opened = null;
 
-                Ui.WhenOpen<GeoMemForm>(form => { opened = form; form.Close(); });
+                bool settings = false;
+                Ui.WhenOpen<GeoMemForm>(form =>
+                {
+                    opened = form;
+                    // A stopped run gives the colour settings back.
+                    var round = Ui.Child<GeoMemVectorMode>(form);
+                    Ui.Click(Ui.Find<Button>(round, "GOBtn"));
+                    Ui.Click(Ui.Find<Button>(round, "StopBtn"));
+                    settings = Ui.Find<Button>(round, "verConfiguraciónBtn").Enabled;
+                    form.Close();
+                });
                 Ui.Click(Ui.Find<Button>(simulator, "colorShapesBtn"));
                 Assert.IsType<GeoMemForm>(opened);
                 Ui.WhenOpen<MatrixMemForm>(form => { opened = form; form.Close(); });
                 Ui.Click(Ui.Find<Button>(simulator, "matrixBtn"));
                 Assert.IsType<MatrixMemForm>(opened);
                 simulator.Close();
+                Assert.True(settings);
             });
         }
 

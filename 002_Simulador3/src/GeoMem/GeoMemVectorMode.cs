@@ -446,6 +446,7 @@ namespace Simulador3.GeoMem
                 }
                 this.btnGuardar.Enabled = true;
                 this.btnAbrir.Enabled = true;
+                this.verConfiguraciónBtn.Enabled = true;
             }
         }
 
@@ -537,6 +538,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
+                        this.lblColor.Text = this.calculaColorLbl(num2, this.idiomaComboBox.Text);
                         this.lblColor.Visible = true;
                     }
                     this.lblColor.BringToFront();
@@ -652,8 +654,10 @@ namespace Simulador3.GeoMem
         private void DrawShape(Shape shape, bool ajustar)
         {
             // Refresh repaints the panel at once and erases the previous shape before the next one
-            // is drawn. Shapes drawn through _graphics are not kept across any later repaint.
+            // is drawn. Shapes drawn through _graphics are not kept across any later repaint. The
+            // colour-name label, the panel's only child, is put back after the clear.
             this.Figura.Controls.Clear();
+            this.Figura.Controls.Add(this.lblColor);
             this.Figura.Refresh();
             if (ajustar)
             {
@@ -700,6 +704,7 @@ namespace Simulador3.GeoMem
                 // With ajustar false the shape is recorded before the panel is cleared and drawn.
                 this.respuestasVectorMode.SolucionCorrecta.Add(shape);
                 this.Figura.Controls.Clear();
+                this.Figura.Controls.Add(this.lblColor);
                 this.Figura.Refresh();
                 switch (shape.Type)
                 {
