@@ -495,6 +495,7 @@ namespace Simulador3.GeoMem
             this.tmrMuestra.Interval = (int) (this.tNumeric.Value * 1000M);
             this.tmrMuestra.Enabled = true;
             this.n = 0;
+            this.mostrarFigura = true;
             // This start time is used for the remaining-time value and for the speed-test
             // measurement.
             this.relojInicial = DateTime.Now;
@@ -750,6 +751,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillEllipse(brush, 0, 0, 0x164, 0x164);
             this._graphics.DrawEllipse(pen, 0, 0, 0x164, 0x164);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawTriangle(Color color)
@@ -763,6 +765,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillPolygon(brush, points);
             this._graphics.DrawPolygon(pen, points);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawHeptagon(Color color)
@@ -780,6 +783,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillPolygon(brush, points);
             this._graphics.DrawPolygon(pen, points);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawHexagon(Color color)
@@ -796,6 +800,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillPolygon(brush, points);
             this._graphics.DrawPolygon(pen, points);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawPentagon(Color color)
@@ -811,6 +816,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillPolygon(brush, points);
             this._graphics.DrawPolygon(pen, points);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawRectangle(Color color)
@@ -820,6 +826,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillRectangle(brush, 70, 0, 210, 360);
             this._graphics.DrawRectangle(pen, 70, 0, 210, 0x164);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawSquare(Color color)
@@ -829,6 +836,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillRectangle(brush, 0, 0, 0x164, 0x164);
             this._graphics.DrawRectangle(pen, 0, 0, 0x164, 0x164);
             pen.Dispose();
+            brush.Dispose();
         }
 
         public void drawStar(Color color)
@@ -849,6 +857,7 @@ namespace Simulador3.GeoMem
             this._graphics.FillPolygon(brush, points);
             this._graphics.DrawPolygon(pen, points);
             pen.Dispose();
+            brush.Dispose();
         }
 
         private void ajustaTiempo()
@@ -995,7 +1004,7 @@ namespace Simulador3.GeoMem
                         return "Purpur";
 
                     case 8:
-                        return "Grey";
+                        return "Grau";
 
                     case 9:
                         return "Weiß";
@@ -1100,6 +1109,7 @@ namespace Simulador3.GeoMem
                     {
                         output.Close();
                     }
+                    MessageBox.Show("The configuration could not be saved.", "Save configuration", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             this.ResultsBtn.Focus();
@@ -1121,11 +1131,11 @@ namespace Simulador3.GeoMem
                 BinaryReader reader = null;
                 try
                 {
-                    input = File.Open(openFileDialog.FileName, FileMode.Open);
+                    input = File.Open(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
                     reader = new BinaryReader(input);
                     // Fields must be read in exactly the order btnGuardar_Click writes them. If a
-                    // read fails, the controls already set keep their new values and the error is
-                    // swallowed.
+                    // read fails, the controls already set keep their new values and a message
+                    // says the file could not be read.
                     this.NúmeroNumericUpDown.Value = reader.ReadDecimal();
                     this.tiempoConstanteCheckBox.Checked = reader.ReadBoolean();
                     this.tNumeric.Value = reader.ReadDecimal();
@@ -1173,6 +1183,7 @@ namespace Simulador3.GeoMem
                     {
                         input.Close();
                     }
+                    MessageBox.Show("The configuration could not be read.", "Open configuration", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             this.ResultsBtn.Focus();
@@ -1545,6 +1556,10 @@ namespace Simulador3.GeoMem
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing && (this._graphics != null))
+            {
+                this._graphics.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -243,6 +243,7 @@ namespace Simulador3.GeoMem
 						drawStar(graficasFigura, figura.Color);
 						break;
 				}
+				graficasFigura.Dispose();
 			}
 		}
 		#region Dibuja figuraspared
@@ -256,6 +257,7 @@ namespace Simulador3.GeoMem
             graphicsPanelShape.FillEllipse(shapeBrush, 0, 3, 90, 90);
             graphicsPanelShape.DrawEllipse(blackPen, 0, 3, 90, 90);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawTriangle(Graphics graphicsPanelShape, Color color)
@@ -269,6 +271,7 @@ namespace Simulador3.GeoMem
 			graphicsPanelShape.FillPolygon(shapeBrush, myArray);
 			graphicsPanelShape.DrawPolygon(blackPen, myArray);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawSquare(Graphics graphicsPanelShape, Color color)
@@ -278,6 +281,7 @@ namespace Simulador3.GeoMem
             graphicsPanelShape.FillRectangle(shapeBrush, 0, 3, 90, 90);
             graphicsPanelShape.DrawRectangle(blackPen, 0, 3, 90, 90);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawPentagon(Graphics graphicsPanelShape, Color color)
@@ -293,6 +297,7 @@ namespace Simulador3.GeoMem
 			graphicsPanelShape.FillPolygon(shapeBrush, myArray2);
 			graphicsPanelShape.DrawPolygon(blackPen, myArray2);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawHexagon(Graphics graphicsPanelShape, Color color)
@@ -312,6 +317,7 @@ namespace Simulador3.GeoMem
 			graphicsPanelShape.FillPolygon(shapeBrush, myArray3);
 			graphicsPanelShape.DrawPolygon(blackPen, myArray3);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawHeptagon(Graphics graphicsPanelShape, Color color)
@@ -332,6 +338,7 @@ namespace Simulador3.GeoMem
 			graphicsPanelShape.FillPolygon(shapeBrush, myArray4);
 			graphicsPanelShape.DrawPolygon(blackPen, myArray4);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawRectangle(Graphics graphicsPanelShape, Color color)
@@ -341,6 +348,7 @@ namespace Simulador3.GeoMem
 			graphicsPanelShape.FillRectangle(shapeBrush, 19, 3, 57, 90);
 			graphicsPanelShape.DrawRectangle(blackPen, 19, 3, 57, 90);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 
 		public void drawStar(Graphics graphicsPanelShape, Color color)
@@ -364,6 +372,7 @@ namespace Simulador3.GeoMem
 			graphicsPanelShape.FillPolygon(shapeBrush, myArray5);
 			graphicsPanelShape.DrawPolygon(blackPen, myArray5);
 			blackPen.Dispose();
+			shapeBrush.Dispose();
 		}
 		#endregion
 		#region Dibuja imágenes

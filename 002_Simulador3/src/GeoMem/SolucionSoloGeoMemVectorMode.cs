@@ -174,6 +174,7 @@ namespace Simulador3.GeoMem {
 
 
                     }
+                    graphicsPanelShape.Dispose();
 
                 }
                 // Unused slots on a short last page are hidden. The loops for other pages set
@@ -253,6 +254,7 @@ namespace Simulador3.GeoMem {
 
 
                     }
+                    graphicsPanelShape.Dispose();
 
                 }
                 ActualizaLabelsNúmero(15, página);
@@ -272,6 +274,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillEllipse(myBrushFilledCircle, 0, 3, 90, 90);
             graphicsPanelShape.DrawEllipse(filledCircle, 0, 3, 90, 90);
             filledCircle.Dispose();
+            myBrushFilledCircle.Dispose();
         }
 
 
@@ -289,6 +292,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillPolygon(myBrushFilledTriangle, curvePointsTriangle);
             graphicsPanelShape.DrawPolygon(filledTriangle, curvePointsTriangle);
             filledTriangle.Dispose();
+            myBrushFilledTriangle.Dispose();
         }
 
         public void drawSquare(Graphics graphicsPanelShape, Color color)
@@ -299,6 +303,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillRectangle(myBrushFilledRectangle, 0, 3, 90, 90);
             graphicsPanelShape.DrawRectangle(filledRectangle, 0, 3, 90, 90);
             filledRectangle.Dispose();
+            myBrushFilledRectangle.Dispose();
         }
 
         public void drawPentagon(Graphics graphicsPanelShape, Color color)
@@ -315,6 +320,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillPolygon(myBrushFilledPentagon, curvePointsPentagon);
             graphicsPanelShape.DrawPolygon(filledPentagon, curvePointsPentagon);
             filledPentagon.Dispose();
+            myBrushFilledPentagon.Dispose();
         }
 
         public void drawHexagon(Graphics graphicsPanelShape, Color color)
@@ -332,6 +338,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillPolygon(myBrushFilledHexagon, curvePointsHexagon);
             graphicsPanelShape.DrawPolygon(filledHexagon, curvePointsHexagon);
             filledHexagon.Dispose();
+            myBrushFilledHexagon.Dispose();
         }
 
         public void drawHeptagon(Graphics graphicsPanelShape, Color color)
@@ -350,6 +357,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillPolygon(myBrushFilledHeptagon, curvePointsHeptagon);
             graphicsPanelShape.DrawPolygon(filledHeptagon, curvePointsHeptagon);
             filledHeptagon.Dispose();
+            myBrushFilledHeptagon.Dispose();
         }
 
         /// <summary>
@@ -364,6 +372,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillRectangle(myBrushFilledRectangle, 19, 3, 57, 90);
             graphicsPanelShape.DrawRectangle(filledRectangle, 19, 3, 57, 90);
             filledRectangle.Dispose();
+            myBrushFilledRectangle.Dispose();
         }
 
         public void drawStar(Graphics graphicsPanelShape, Color color)
@@ -387,6 +396,7 @@ namespace Simulador3.GeoMem {
             graphicsPanelShape.FillPolygon(myBrushFilledStar, curvePointsStar);
             graphicsPanelShape.DrawPolygon(filledStar, curvePointsStar);
             filledStar.Dispose();
+            myBrushFilledStar.Dispose();
         }
 
         /// <summary>
