@@ -812,6 +812,7 @@ namespace Simulador3.GeoMem
 					numérico.Dock = DockStyle.Fill;
 					parent.Controls.Add(numérico);
 					parent.Controls.Remove(this);
+					this.Dispose();
 				}
 			}
 		}
@@ -913,8 +914,8 @@ namespace Simulador3.GeoMem
         }
 
         /// <summary>
-        /// On this path, failures raised while starting the send are only logged, and no retry is
-        /// offered. Errors reported later arrive in client_SendCompleted.
+        /// On this path, failures raised while starting the send are logged and shown, and no retry
+        /// is offered. Errors reported later arrive in client_SendCompleted.
         /// </summary>
         private void SendColorShapesAttemptToServerUsingSockets(int corrects, int attemptCount, int points, decimal visibleTime)
         {
@@ -930,6 +931,7 @@ namespace Simulador3.GeoMem
             {
                 string error = "Error:" + ex + " - Msg:" + ex.Message + " - Stack:" + ex.StackTrace;
                 logManager.ErrorLine(error);
+                MessageBox.Show("Error al enviar los datos");
             }
         }
 
