@@ -28,14 +28,14 @@ namespace Communication
             this.client = client;
         }
 
-        #region Connect (async)
+        #region Connect and send (async)
 
-        private void ConnectAndSend(object Data, int retryCount = 0)
+        private void ConnectAndSend(object data, int retryCount = 0)
         {
             ConnectAndSendConnectedState cas = new ConnectAndSendConnectedState()
             {
                 Client = this.client,
-                Data = Data,
+                Data = data,
                 RetryCount = retryCount
             };
             AsyncOperation async = AsyncOperationManager.CreateOperation(cas);
@@ -134,15 +134,15 @@ namespace Communication
             formatter.Serialize(stream, data);
             byte[] bytes = stream.ToArray();
             Stream source = client.GetStream();
-            SendAsyncState async = new SendAsyncState()
+            SendAsyncState state = new SendAsyncState()
             {
                 Data = data,
                 Stream = source,
                 RetryCount = retryCount,
                 AutoConnectDisconnect = autoConnectDisconnect
             };
-            AsyncOperation process = AsyncOperationManager.CreateOperation(async);
-            source.BeginWrite(bytes, 0, bytes.Length, OnSent, process);
+            AsyncOperation async = AsyncOperationManager.CreateOperation(state);
+            source.BeginWrite(bytes, 0, bytes.Length, OnSent, async);
         }
 
         public void SendAsync(object data, int retryCount = 0)
@@ -355,13 +355,13 @@ namespace Communication
         private void OnAccepted(IAsyncResult result)
         {
             AsyncOperation async = result.AsyncState as AsyncOperation;
-            TcpListener client = async.UserSuppliedState as TcpListener;
+            TcpListener listener = async.UserSuppliedState as TcpListener;
 
             Exception ex = null;
             ClientCommunicator clientCommunicator = null;
             try
             {
-                clientCommunicator = new ClientCommunicator(client.EndAcceptTcpClient(result));
+                clientCommunicator = new ClientCommunicator(listener.EndAcceptTcpClient(result));
             }
             catch (Exception exception)
             {
