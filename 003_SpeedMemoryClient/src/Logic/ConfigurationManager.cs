@@ -38,21 +38,15 @@ namespace SpeedMemory.Client.Logic
         }
         public string GetServerUrlForJoinCompetition()
         {
-            var url = "http://" + _serverUrl + @"/SMService.svc/JoinCompetition";
-
-            return url;
+            return "http://" + _serverUrl + @"/SMService.svc/JoinCompetition";
         }
         public string GetServerUrlForSendTestResult()
         {
-            var url = "http://" + _serverUrl + @"/SMService.svc/SendTestResult";
-
-            return url;
+            return "http://" + _serverUrl + @"/SMService.svc/SendTestResult";
         }
         public string GetServerUrlForCreateUser()
         {
-            var url = "http://" + _serverUrl + @"/SMService.svc/CreateUser";
-
-            return url;
+            return "http://" + _serverUrl + @"/SMService.svc/CreateUser";
         }
         #endregion
     }
