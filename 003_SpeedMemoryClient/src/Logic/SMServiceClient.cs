@@ -17,15 +17,15 @@ namespace SpeedMemory.Client.Logic
     public class SMServiceClient : ISMServiceClient
     {
         #region Members
-        SpeedMemory.Common.Logic.ILogManager _logger;
+        ILogManager _logger;
         //This logger controls the audit competitors tests
-        SpeedMemory.Common.Logic.ILogManager _sendResultsLogger;
+        ILogManager _sendResultsLogger;
         IConfigurationManager _confManager;
         /// <summary>
         /// Set only by a JoinCompetition call that succeeds; until then the audit log records an
         /// empty name.
         /// </summary>
-        static string _competitorName{get;set;}
+        static string _competitorName;
         #endregion
 
         #region Construct and get instance
@@ -70,34 +70,30 @@ namespace SpeedMemory.Client.Logic
                     serviceRequest.EnrollmentData.Seat = request.Seat;
                     serviceRequest.Credential.AccessToken = request.AccessToken;
                     serializer.WriteObject(json, serviceRequest);
-                    // Resetting Position has no effect on the read, because ToArray copies the
-                    // whole buffer whatever the position.
-                    json.Position = 0;
 
                     string jsonString = Encoding.UTF8.GetString(json.ToArray());
 
                     // A non-2xx HTTP status makes GetResponse throw WebException, so error bodies
                     // sent by the service are never parsed into a status.
-                    HttpWebRequest feedRequest = WebRequest.Create(url) as HttpWebRequest;
-                    feedRequest.Method = @"POST";
-                    feedRequest.ContentType = @"application/json; charset=utf-8";
+                    HttpWebRequest webRequest = WebRequest.Create(url) as HttpWebRequest;
+                    webRequest.Method = @"POST";
+                    webRequest.ContentType = @"application/json; charset=utf-8";
 
-                    using (var streamWriter = new StreamWriter(feedRequest.GetRequestStream()))
+                    using (var streamWriter = new StreamWriter(webRequest.GetRequestStream()))
                     {
                         streamWriter.Write(jsonString);
                         streamWriter.Flush();
                     }
 
                     //Read the response from the syncronization service
-                    var feedResponse = (HttpWebResponse)feedRequest.GetResponse();
+                    var webResponse = webRequest.GetResponse();
 
                     s.JoinCompetitionResponse serviceResponse = null;
-                    using (var sr = new StreamReader(feedResponse.GetResponseStream()))
+                    using (var sr = new StreamReader(webResponse.GetResponseStream()))
                     {
                         string result = sr.ReadToEnd();
                         var memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(result));
                         var serializerResponse = new DataContractJsonSerializer(typeof(s.JoinCompetitionResponse));
-                        memoryStream.Position = 0;
                         serviceResponse = (s.JoinCompetitionResponse)serializerResponse.ReadObject(memoryStream);
                     }
 
@@ -204,30 +200,28 @@ namespace SpeedMemory.Client.Logic
                                 throw new Exception("Unknown test type[" + request.TestType + "]");
                             }
                             serializer.WriteObject(json, serviceRequest);
-                            json.Position = 0;
 
                             string jsonString = Encoding.UTF8.GetString(json.ToArray());
 
-                            HttpWebRequest feedRequest = WebRequest.Create(url) as HttpWebRequest;
-                            feedRequest.Method = @"POST";
-                            feedRequest.ContentType = @"application/json; charset=utf-8";
+                            HttpWebRequest webRequest = WebRequest.Create(url) as HttpWebRequest;
+                            webRequest.Method = @"POST";
+                            webRequest.ContentType = @"application/json; charset=utf-8";
 
-                            using (var streamWriter = new StreamWriter(feedRequest.GetRequestStream()))
+                            using (var streamWriter = new StreamWriter(webRequest.GetRequestStream()))
                             {
                                 streamWriter.Write(jsonString);
                                 streamWriter.Flush();
                             }
 
                             //Read the response from the syncronization service
-                            var feedResponse = (HttpWebResponse)feedRequest.GetResponse();
+                            var webResponse = webRequest.GetResponse();
 
                             s.SendTestResultResponse serviceResponse = null;
-                            using (var sr = new StreamReader(feedResponse.GetResponseStream()))
+                            using (var sr = new StreamReader(webResponse.GetResponseStream()))
                             {
                                 string result = sr.ReadToEnd();
                                 var memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(result));
                                 var serializerResponse = new DataContractJsonSerializer(typeof(s.SendTestResultResponse));
-                                memoryStream.Position = 0;
                                 serviceResponse = (s.SendTestResultResponse)serializerResponse.ReadObject(memoryStream);
                             }
 
@@ -277,30 +271,28 @@ namespace SpeedMemory.Client.Logic
                     serviceRequest.Title = request.Title;
                     serviceRequest.AccessCode = request.AccessCode;
                     serializer.WriteObject(json, serviceRequest);
-                    json.Position = 0;
 
                     string jsonString = Encoding.UTF8.GetString(json.ToArray());
 
-                    HttpWebRequest feedRequest = WebRequest.Create(url) as HttpWebRequest;
-                    feedRequest.Method = @"POST";
-                    feedRequest.ContentType = @"application/json; charset=utf-8";
+                    HttpWebRequest webRequest = WebRequest.Create(url) as HttpWebRequest;
+                    webRequest.Method = @"POST";
+                    webRequest.ContentType = @"application/json; charset=utf-8";
 
-                    using (var streamWriter = new StreamWriter(feedRequest.GetRequestStream()))
+                    using (var streamWriter = new StreamWriter(webRequest.GetRequestStream()))
                     {
                         streamWriter.Write(jsonString);
                         streamWriter.Flush();
                     }
 
                     //Read the response from the syncronization service
-                    var feedResponse = (HttpWebResponse)feedRequest.GetResponse();
+                    var webResponse = webRequest.GetResponse();
 
                     s.CreateUserResponse serviceResponse = null;
-                    using (var sr = new StreamReader(feedResponse.GetResponseStream()))
+                    using (var sr = new StreamReader(webResponse.GetResponseStream()))
                     {
                         string result = sr.ReadToEnd();
                         var memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(result));
                         var serializerResponse = new DataContractJsonSerializer(typeof(s.CreateUserResponse));
-                        memoryStream.Position = 0;
                         serviceResponse = (s.CreateUserResponse)serializerResponse.ReadObject(memoryStream);
                     }
 
@@ -328,7 +320,7 @@ namespace SpeedMemory.Client.Logic
         /// Writes one pipe- and semicolon-delimited line for each send attempt. All errors are
         /// swallowed so that a failure to log never blocks a submission.
         /// </summary>
-        private void auditSendTestResultRequest(SpeedMemory.Client.Model.SendTestResultRequest request)
+        private void auditSendTestResultRequest(SendTestResultRequest request)
         {
             try
             {
