@@ -325,10 +325,9 @@ namespace Simulador3
                 ISMServiceClient service = SMServiceClient.GetInstance();
                 ICompetitorStateManager competitorStateManager = CompetitorStateManager.GetInstance();
 
-                JoinCompetitionResponse response = null;
                 // The name box is sent as the access token and the seat box as the seat; the title
                 // is not sent.
-                response = service.JoinCompetition(new JoinCompetitionRequest { Seat = PlaceTextBox.Text, AccessToken = nameTextBox.Text});
+                JoinCompetitionResponse response = service.JoinCompetition(new JoinCompetitionRequest { Seat = PlaceTextBox.Text, AccessToken = nameTextBox.Text});
                 // A null response throws when Status is read and ends up in the generic catch
                 // below, which exits.
                 switch (response.Status)

@@ -295,7 +295,7 @@ namespace Simulador3 {
             this.Name = "StartForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Speed-Memory Simulator";
-            this.Load += new System.EventHandler(this.CódigoForm_Load);
+            this.Load += new System.EventHandler(this.StartForm_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.tabControl.ResumeLayout(false);

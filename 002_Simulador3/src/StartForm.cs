@@ -26,7 +26,7 @@ namespace Simulador3
         private ConfiguraciónCompetición configuraciónCompetición = new ConfiguraciónCompetición();
 
         /// <summary>
-        /// Base heights with no mode shown. CódigoForm_Load adds 28 px to each for every enabled
+        /// Base heights with no mode shown. StartForm_Load adds 28 px to each for every enabled
         /// mode.
         /// </summary>
         private int collapseFormHeight = 100;
@@ -204,7 +204,7 @@ namespace Simulador3
             Simulador3.Properties.Settings.Default.Save();
         }
 
-        private void CódigoForm_Load(object sender, EventArgs e)
+        private void StartForm_Load(object sender, EventArgs e)
         {
             // Appends the version from settings to the designer title.
             this.Text = this.Text+" v" + Simulador3.Properties.Settings.Default.PublicVersionApp;
@@ -342,7 +342,7 @@ namespace Simulador3
             // Scales the designer layout, where a 158-px group box put the progress bar at y=164.
             // Integer division truncates: with all five modes the box is 20 + 5*28 = 160, so y =
             // 164*160/158 = 166; with one mode it is 48, so y = 49.
-            progressPictureBox.Location = new Point(97, 164 * (int)this.groupBox1.Height / 158);
+            progressPictureBox.Location = new Point(97, 164 * this.groupBox1.Height / 158);
             // The label, the OK button and the tab control are all placed from the bar's new Y, so
             // they follow the group box height.
             progressLabel.Location = new Point(94, progressPictureBox.Location.Y + 13);
@@ -485,9 +485,7 @@ namespace Simulador3
             try
             {
                 ISMServiceClient client = SMServiceClient.GetInstance();
-                JoinCompetitionResponse result = null;
-                result = client.JoinCompetition((JoinCompetitionRequest)e.Argument);
-                e.Result = result;
+                e.Result = client.JoinCompetition((JoinCompetitionRequest)e.Argument);
             }
             catch (System.Exception exception)
             {
