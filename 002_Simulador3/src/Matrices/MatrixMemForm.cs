@@ -24,38 +24,38 @@ namespace Simulador3.Matrices {
                 configuraciónCompetición = new ConfiguraciónCompetición();
                 configuraciónCompetición.EntrenamientoInicial = true;
             }
-            MatrixMem mu = new MatrixMem(configuraciónCompetición);
-            mu.AutoSize = true;
-            mu.Dock = DockStyle.Fill;
-            this.Controls.Add(mu);
+            MatrixMem matrixMem = new MatrixMem(configuraciónCompetición);
+            matrixMem.AutoSize = true;
+            matrixMem.Dock = DockStyle.Fill;
+            this.Controls.Add(matrixMem);
         }
 
         public void MuestraPlantillaSoluciónMatrixMem(int gruposBinarios, Matriz[] matrices, ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords) {
-            Solución mu = new Solución(matrices, configuraciónCompetición, resultados, récords);
+            Solución solución = new Solución(matrices, configuraciónCompetición, resultados, récords);
             // This is set after construction but before the view is added to the form.
-            mu.gruposBinarios = gruposBinarios;
-            mu.Dock = DockStyle.Fill;
+            solución.gruposBinarios = gruposBinarios;
+            solución.Dock = DockStyle.Fill;
             // The form holds one view at a time. Clearing first leaves the new view as the only
             // docked child, filling the window.
             this.Controls.Clear();
-            this.Controls.Add(mu);
+            this.Controls.Add(solución);
             // Forces a collection right after the previous view is detached.
             GC.Collect();
         }
 
         public void MuestraPlantillaSoluciónSoloMatrixMem(Matriz[] matrices, ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords) {
-            SoluciónSolo mu = new SoluciónSolo(matrices, configuraciónCompetición, resultados, récords);
-            mu.Dock = DockStyle.Fill;
+            SoluciónSolo soluciónSolo = new SoluciónSolo(matrices, configuraciónCompetición, resultados, récords);
+            soluciónSolo.Dock = DockStyle.Fill;
             this.Controls.Clear();
-            this.Controls.Add(mu);
+            this.Controls.Add(soluciónSolo);
             GC.Collect();
         }
 
         public void MuestraMatrixMem(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords) {
-            MatrixMem mu = new MatrixMem(configuraciónCompetición, resultados, récords);
-            mu.Dock = DockStyle.Fill;
+            MatrixMem matrixMem = new MatrixMem(configuraciónCompetición, resultados, récords);
+            matrixMem.Dock = DockStyle.Fill;
             this.Controls.Clear();
-            this.Controls.Add(mu);
+            this.Controls.Add(matrixMem);
         }
 
         private void MatrixMemForm_KeyDown(object sender, KeyEventArgs e) {

@@ -113,13 +113,13 @@ namespace Simulador3.Matrices
             // SetStyle and UpdateStyles are protected members of Control, so they are reached by
             // reflection. This switches on double buffering for Panel2, where the matrices are
             // painted on every Refresh.
-            var doubleBufferPropertyInfo = typeof(Panel).GetMethod("SetStyle",
+            var doubleBufferMethodInfo = typeof(Panel).GetMethod("SetStyle",
                 BindingFlags.Instance | BindingFlags.NonPublic);
-            doubleBufferPropertyInfo.Invoke(splitContainer1.Panel2,
+            doubleBufferMethodInfo.Invoke(splitContainer1.Panel2,
                 new object[] { ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true });
-            doubleBufferPropertyInfo = typeof(Panel).GetMethod("UpdateStyles",
+            doubleBufferMethodInfo = typeof(Panel).GetMethod("UpdateStyles",
                 BindingFlags.Instance | BindingFlags.NonPublic);
-            doubleBufferPropertyInfo.Invoke(splitContainer1.Panel2, null);
+            doubleBufferMethodInfo.Invoke(splitContainer1.Panel2, null);
 
             InicializarSoluciónPropuesta();
             InicializarChivatos();
@@ -158,9 +158,9 @@ namespace Simulador3.Matrices
             // gruposBinarios to 0. Setting 0 first also makes the second assignment raise
             // ValueChanged even when the value is unchanged, and that event builds the letter
             // boxes. The value must lie within the control's range of 0 to 4.
-            int num = gruposBinarios;
+            int grupos = gruposBinarios;
             gruposBinariosNum.Value = 0;
-            gruposBinariosNum.Value = num;
+            gruposBinariosNum.Value = grupos;
             Timer1.Enabled = true;
 
             // The direct parent must be a Form. KeyPreview lets the form see keys before the
@@ -209,21 +209,21 @@ namespace Simulador3.Matrices
             // boxes are not also written into a matrix.
             if (!ConfigTab.Visible && (solucionandoMatriz >= 0))
             {
-                char num;
+                char tecla;
                 string text = "";
 
-                // KeyValue 192 is the Oem3 key. It is mapped to 'ñ' so that letter can be looked
-                // up in the binary letter table.
-                if (e.KeyValue == 192)
+                // The Oem3 key is mapped to 'ñ' so that letter can be looked up in the binary
+                // letter table.
+                if (e.KeyCode == Keys.Oem3)
                 {
-                    num = 'ñ';
+                    tecla = 'ñ';
                 }
                 else
                 {
                     // For letters and digits the virtual-key code equals the uppercase character
                     // code, so lowering it gives the typed character.
-                    num = (char)e.KeyValue;
-                    num = char.ToLower(num);
+                    tecla = (char)e.KeyValue;
+                    tecla = char.ToLower(tecla);
                 }
 
                 // Left and Right wrap around at the ends. SiguienteMatriz does not wrap; it stops
@@ -250,7 +250,7 @@ namespace Simulador3.Matrices
                         SolucionarMatriz(0);
                     }
                 }
-                else if (num == 'c' && e.Alt)
+                else if (tecla == 'c' && e.Alt)
                 {
                     // As the Check button, which is disabled from then on, the shortcut corrects
                     // the answers once.
@@ -261,43 +261,43 @@ namespace Simulador3.Matrices
                         Corregir();
                     }
                 }
-                else if (e.KeyValue == 48 && e.Control)
+                else if (e.KeyCode == Keys.D0 && e.Control)
                 {
                     SolucionarMatriz(9);
                 }
-                else if (e.KeyValue == 49 && e.Control)
+                else if (e.KeyCode == Keys.D1 && e.Control)
                 {
                     SolucionarMatriz(0);
                 }
-                else if (e.KeyValue == 50 && e.Control)
+                else if (e.KeyCode == Keys.D2 && e.Control)
                 {
                     SolucionarMatriz(1);
                 }
-                else if (e.KeyValue == 51 && e.Control)
+                else if (e.KeyCode == Keys.D3 && e.Control)
                 {
                     SolucionarMatriz(2);
                 }
-                else if (e.KeyValue == 52 && e.Control)
+                else if (e.KeyCode == Keys.D4 && e.Control)
                 {
                     SolucionarMatriz(3);
                 }
-                else if (e.KeyValue == 53 && e.Control)
+                else if (e.KeyCode == Keys.D5 && e.Control)
                 {
                     SolucionarMatriz(4);
                 }
-                else if (e.KeyValue == 54 && e.Control)
+                else if (e.KeyCode == Keys.D6 && e.Control)
                 {
                     SolucionarMatriz(5);
                 }
-                else if (e.KeyValue == 55 && e.Control)
+                else if (e.KeyCode == Keys.D7 && e.Control)
                 {
                     SolucionarMatriz(6);
                 }
-                else if (e.KeyValue == 56 && e.Control)
+                else if (e.KeyCode == Keys.D8 && e.Control)
                 {
                     SolucionarMatriz(7);
                 }
-                else if (e.KeyValue == 57 && e.Control)
+                else if (e.KeyCode == Keys.D9 && e.Control)
                 {
                     SolucionarMatriz(8);
                 }
@@ -331,27 +331,27 @@ namespace Simulador3.Matrices
                     // 4 becomes '0' and the cursor ends on 4.
                     if (solucionandoPosición > 0)
                     {
-                        string text2 = soluciónPropuesta[solucionandoMatriz];
+                        string secuencia = soluciónPropuesta[solucionandoMatriz];
                         solucionandoPosición--;
-                        text2 = ModificarSecuencia(text2, "0", solucionandoPosición);
+                        secuencia = ModificarSecuencia(secuencia, "0", solucionandoPosición);
                         solucionandoPosición--;
 
-                        soluciónPropuesta[solucionandoMatriz] = text2;
+                        soluciónPropuesta[solucionandoMatriz] = secuencia;
 
                         Redibujar();
                     }
                 }
-                else if (e.KeyValue == 48 || e.KeyValue == 49)
+                else if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.D1)
                 {
-                    text = num.ToString();
+                    text = tecla.ToString();
                 }
                 else
                 {
                     // Any other key is looked up as a letter in the binary table for the current
                     // group size. An empty result writes nothing below.
-                    text = binarios.LetraaBinario(num.ToString(), gruposBinarios);
+                    text = binarios.LetraaBinario(tecla.ToString(), gruposBinarios);
 
-                    if (num != '0' && num != '1' && num != 8 && num != '.')
+                    if (tecla != '0' && tecla != '1' && tecla != 8 && tecla != '.')
                     {
                         // ignore the key
                         e.Handled = true;
@@ -359,11 +359,7 @@ namespace Simulador3.Matrices
                 }
                 if (text != "")
                 {
-                    string text3 = soluciónPropuesta[solucionandoMatriz];
-
-                    text3 = ModificarSecuencia(text3, text, solucionandoPosición);
-
-                    soluciónPropuesta[solucionandoMatriz] = text3;
+                    soluciónPropuesta[solucionandoMatriz] = ModificarSecuencia(soluciónPropuesta[solucionandoMatriz], text, solucionandoPosición);
 
                     // The screen moves on only when the write wrapped the cursor back to 0, and
                     // only the strip order of IncrementaSolucionandoPosición does that.
@@ -512,9 +508,7 @@ namespace Simulador3.Matrices
 
         private void CalculaPosiciónPlantillaMatriz()
         {
-            Point proximaPlantillaPosición = new Point();
-
-            proximaPlantillaPosición = new Point(margen);
+            Point proximaPlantillaPosición = new Point(margen);
 
             // Layout never assumes a width below 1024 pixels, so matrices keep their spacing on a
             // narrow control.
@@ -821,12 +815,8 @@ namespace Simulador3.Matrices
 
         private Point PosiciónChivato(int matriz)
         {
-            Point posición;
-
             Point plantillaChivato = posicionesMatricesPlantilla[matriz];
-            posición = new Point(plantillaChivato.X + separaciónChivatos.Width, posicionesMatricesPlantilla[matriz].Y + separaciónChivatos.Height);
-
-            return posición;
+            return new Point(plantillaChivato.X + separaciónChivatos.Width, posicionesMatricesPlantilla[matriz].Y + separaciónChivatos.Height);
         }
 
         /// <summary>
@@ -1097,12 +1087,10 @@ namespace Simulador3.Matrices
         {
             // The letter table has 2^n entries for n-bit groups. 0 bits gives 1, which is forced
             // to 0 so no boxes are shown; 3 bits gives 8 boxes.
-            double num = Convert.ToDouble(2);
-            double num2 = Convert.ToDouble((Int32)(gruposBinariosNum.Value));
-            int num3 = (int)Math.Pow(num, num2);
-            if (num3 == 1)
+            int combinaciones = (int)Math.Pow(2, (Int32)(gruposBinariosNum.Value));
+            if (combinaciones == 1)
             {
-                num3 = 0;
+                combinaciones = 0;
             }
             // Current entries are saved before the boxes are removed, so changing the group size
             // does not lose them.
@@ -1112,15 +1100,15 @@ namespace Simulador3.Matrices
                 binaryTab.Controls.Remove(t);
             }
             textBoxBinarios.Clear();
-            int num4 = 100;
-            for (int i = 0; i < num3; i++)
+            int xPatrones = 100;
+            for (int i = 0; i < combinaciones; i++)
             {
                 TextBox textBox = new TextBox();
                 textBox.Size = new Size(50, 16);
                 // Boxes are laid out four to a column, 100 pixels between columns and 18 between
                 // rows. Each box sits just right of the matching pattern drawn in
                 // DibujarPlantillaConfig.
-                textBox.Location = new Point(num4 + 3 + new Matriz(1, (Int32)(gruposBinariosNum.Value), Color.Blue).Width(8) + 100 * (i / 4), 5 + i % 4 * 18);
+                textBox.Location = new Point(xPatrones + 3 + new Matriz(1, (Int32)(gruposBinariosNum.Value), Color.Blue).Width(8) + 100 * (i / 4), 5 + i % 4 * 18);
                 binaryTab.Controls.Add(textBox);
                 textBoxBinarios.Add(textBox);
             }
@@ -1128,22 +1116,20 @@ namespace Simulador3.Matrices
 
         private void DibujarPlantillaConfig(Graphics graphics)
         {
-            double num = Convert.ToDouble(2);
-            double num2 = Convert.ToDouble((Int32)(gruposBinariosNum.Value));
-            int num3 = (int)Math.Pow(num, num2);
-            if (num3 == 1)
+            int combinaciones = (int)Math.Pow(2, (Int32)(gruposBinariosNum.Value));
+            if (combinaciones == 1)
             {
-                num3 = 0;
+                combinaciones = 0;
             }
-            int num4 = 100;
-            for (int i = 0; i < num3; i++)
+            int xPatrones = 100;
+            for (int i = 0; i < combinaciones; i++)
             {
                 // Pattern i is drawn as a one-row matrix of n cells, 8 pixels each, in the same
                 // grid slot as its text box.
                 string secuencia = binarios.ConvierteaBinario(i, (Int32)(gruposBinariosNum.Value));
                 Matriz matriz = new Matriz(1, (Int32)(gruposBinariosNum.Value), Color.Blue, secuencia);
                 matriz.Visible = true;
-                Point point = new Point(100 * (i / 4) + num4, 10 + i % 4 * 18);
+                Point point = new Point(100 * (i / 4) + xPatrones, 10 + i % 4 * 18);
                 matriz.Draw(graphics, point, 8);
             }
         }
@@ -1289,24 +1275,25 @@ namespace Simulador3.Matrices
                     task.ContinueWith(Task =>
                     {
                         bool retry = true;
-                        // Status 0 means the result was stored. Statuses -1, -5, -6 and -7 close
-                        // the application. Status -8 means the test was already passed, and the
-                        // result is dropped without a retry. Any other status offers a retry.
-                        if (task.Result.Status == 0)
+                        // Success means the result was stored. ValidationError, CompetitorNotFound,
+                        // NoActiveChampionship and CompetitionFinished close the application.
+                        // TestAlreadyPassed drops the result without a retry. Any other status
+                        // offers a retry.
+                        if (task.Result.Status == ResponseStatus.Success)
                         {
                             log.DebugLine("Matrix attempt[" + attemptCount + "] sent successfully");
                             retry = false;
                         }
-                        else if ((int)task.Result.Status == -1 || //ClientNotRegistered
-                            (int)task.Result.Status == -7 ||  // Failure sending test result
-                            (int)task.Result.Status == -6 ||  // Failure validating test result                                                        
-                            (int)task.Result.Status == -5)    // No competition in progress       
+                        else if (task.Result.Status == ResponseStatus.ValidationError ||
+                            task.Result.Status == ResponseStatus.CompetitorNotFound ||
+                            task.Result.Status == ResponseStatus.NoActiveChampionship ||
+                            task.Result.Status == ResponseStatus.CompetitionFinished)
                         {
                             log.ErrorLine("Matrix attempt[" + attemptCount + "]  - Fatal error[" + task.Result.Status + "]:" + task.Result.ErrorMessage);
                             MessageBox.Show("A fatal error was detected. The program will close to preserve data integrity", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             System.Windows.Forms.Application.Exit();
                         }
-                        else if ((int)task.Result.Status == -8) // Test was already passed
+                        else if (task.Result.Status == ResponseStatus.TestAlreadyPassed)
                         {
                             log.ErrorLine("Matrix attempt[" + attemptCount + "]  discarded as the test was already passed");
                             retry = false;
