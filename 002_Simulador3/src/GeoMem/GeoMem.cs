@@ -131,9 +131,9 @@ namespace Simulador3.GeoMem
             {
                 if (Settings.Default.ServiceClient)
                 {
-                    ICompetitorStateManager instance = CompetitorStateManager.GetInstance();
-                    this.placeLabel.Text = "Seat " + instance.Seat + "  " + instance.Title;
-                    this.nameLabel.Text = instance.Name;
+                    ICompetitorStateManager competitorStateManager = CompetitorStateManager.GetInstance();
+                    this.placeLabel.Text = "Seat " + competitorStateManager.Seat + "  " + competitorStateManager.Title;
+                    this.nameLabel.Text = competitorStateManager.Name;
                 }
                 else
                 {
@@ -277,9 +277,9 @@ namespace Simulador3.GeoMem
                 // The ending tick comes one interval after the last figure, so one interval is
                 // taken off; the delay is stored as a percentage of the expected time.
                 TimeSpan span = DateTime.Now - this.relojInicial;
-                double num = ((int) span.TotalMilliseconds) - this.tmrMuestra.Interval;
-                int num2 = ((int) (this.tNumeric.Value * 1000M)) * this.figurasMax;
-                this.configuraciónCompetición.DelayTest = (num - num2) / num2 * 100.0;
+                double medido = ((int) span.TotalMilliseconds) - this.tmrMuestra.Interval;
+                int esperado = ((int) (this.tNumeric.Value * 1000M)) * this.figurasMax;
+                this.configuraciónCompetición.DelayTest = (medido - esperado) / esperado * 100.0;
                 ((GeoMemForm) this.Parent).Close();
                 return;
             }

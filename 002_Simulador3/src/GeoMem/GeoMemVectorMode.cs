@@ -60,7 +60,7 @@ namespace Simulador3.GeoMem
         private Random rShapes = new Random((int) DateTime.Now.Ticks);
         private Random rColors = new Random((int) DateTime.Now.Ticks);
         private RespuestasVectorMode respuestasVectorMode = new RespuestasVectorMode();
-        private decimal tmm = new decimal(12, 0, 0, false, 2);
+        private decimal tmm = 0.12M;
         private Vectores vectores = new Vectores();
         private Configuración config = new Configuración();
         private DateTime relojInicial = new DateTime();
@@ -287,7 +287,7 @@ namespace Simulador3.GeoMem
             }
             else
             {
-                this.blankTimeNumeric.Value = new decimal(2, 0, 0, false, 1);
+                this.blankTimeNumeric.Value = 0.2M;
             }
             this.idiomaComboBox.Text = Settings.Default.NombreFiguras;
         }
@@ -312,8 +312,7 @@ namespace Simulador3.GeoMem
             TimeSpan span = DateTime.Now.Subtract(this.relojInicial);
             // Remaining time is three minutes minus the time since GO, including the 2-second
             // wait. For example, a 40 s series leaves about 2 min 18 s.
-            TimeSpan span2 = new TimeSpan(0, 3, 0).Subtract(span);
-            this.config.TiempoRestante = span2;
+            this.config.TiempoRestante = new TimeSpan(0, 3, 0).Subtract(span);
             if (this.configuraciónCompetición.Competición && !this.configuraciónCompetición.Amateur)
             {
                 // The parent is read before Dispose, because disposing removes this control from
@@ -348,9 +347,9 @@ namespace Simulador3.GeoMem
                 // otherwise from local settings.
                 if (Settings.Default.ServiceClient)
                 {
-                    ICompetitorStateManager instance = CompetitorStateManager.GetInstance();
-                    this.placeLabel.Text = "Seat " + instance.Seat + "  " + instance.Title;
-                    this.nameLabel.Text = instance.Name;
+                    ICompetitorStateManager competitorStateManager = CompetitorStateManager.GetInstance();
+                    this.placeLabel.Text = "Seat " + competitorStateManager.Seat + "  " + competitorStateManager.Title;
+                    this.nameLabel.Text = competitorStateManager.Name;
                     this.placeLabel.Visible = true;
                     this.nameLabel.Visible = true;
                 }
@@ -378,17 +377,17 @@ namespace Simulador3.GeoMem
             this.idiomaComboBox.Enabled = false;
             if (this.configuraciónCompetición.Test && (this.n == this.NúmeroNumericUpDown.Value))
             {
-                TimeSpan span = (TimeSpan) (DateTime.Now - this.relojInicial);
+                TimeSpan span = DateTime.Now - this.relojInicial;
                 // Elapsed time covers n + 1 intervals, because the ending tick comes one interval
                 // after the last shape, so one interval is taken off. Example: 15 shapes at 100 ms
                 // are expected to take 1500 ms. A measured 1800 ms gives 1700 - 1500 = 200 ms
                 // over, stored as 13.3 percent.
-                double num = ((int) span.TotalMilliseconds) - this.tmrMuestra.Interval;
-                int num2 = ((int) (this.tNumeric.Value * 1000M)) * ((int) this.NúmeroNumericUpDown.Value);
-                double num3 = num - num2;
-                num3 /= (double) num2;
-                num3 *= 100.0;
-                this.configuraciónCompetición.DelayTest = num3;
+                double medido = ((int) span.TotalMilliseconds) - this.tmrMuestra.Interval;
+                int esperado = ((int) (this.tNumeric.Value * 1000M)) * ((int) this.NúmeroNumericUpDown.Value);
+                double retraso = medido - esperado;
+                retraso /= esperado;
+                retraso *= 100.0;
+                this.configuraciónCompetición.DelayTest = retraso;
                 ((GeoMemForm) this.Parent).Close();
             }
             if (this.configuraciónCompetición.Competición)
@@ -521,8 +520,8 @@ namespace Simulador3.GeoMem
                     // The sequence is random on every run and is only kept in SolucionCorrecta.
                     int index = this.rShapes.Next(this.vectores.vectors.Count);
                     Shape.ShapeType type = this.vectores.vectors[index];
-                    int num2 = this.rShapes.Next(this.vectores.colors.Count);
-                    Color color = this.vectores.colors[num2];
+                    int índiceColor = this.rShapes.Next(this.vectores.colors.Count);
+                    Color color = this.vectores.colors[índiceColor];
                     this.Figura.Visible = true;
                     Application.DoEvents();
                     Shape shape = new Shape();
@@ -539,18 +538,18 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        this.lblColor.Text = this.calculaColorLbl(num2, this.idiomaComboBox.Text);
+                        this.lblColor.Text = this.calculaColorLbl(índiceColor, this.idiomaComboBox.Text);
                         this.lblColor.Visible = true;
                     }
                     this.lblColor.BringToFront();
                     // n already counts the shape just drawn, so this interval is that shape's own
                     // display time.
-                    int num3 = this.calculaTiempoMuestra(this.n, this.config.TiempoInicial, this.tmm);
-                    this.tmrMuestra.Interval = num3;
+                    int tiempoMuestra = this.calculaTiempoMuestra(this.n, this.config.TiempoInicial, this.tmm);
+                    this.tmrMuestra.Interval = tiempoMuestra;
                     // Mirrors the current display time in the box. tNumeric is disabled during a
                     // run, so ajustaTiempo does not snap these values. GOBtn_Click lowers Minimum
                     // to tmm so the floor value stays in range.
-                    this.tNumeric.Value = num3 / 1000M;
+                    this.tNumeric.Value = tiempoMuestra / 1000M;
                 }
                 else
                 {
@@ -564,14 +563,14 @@ namespace Simulador3.GeoMem
             {
                 // The speed test has no blank phase. A shape appears on every tick at the fixed
                 // interval, and the interval never changes.
-                int num4 = this.rShapes.Next(this.vectores.vectors.Count);
-                Shape.ShapeType shapeType = this.vectores.vectors[num4];
-                int num5 = this.rShapes.Next(this.vectores.colors.Count);
-                Color color2 = this.vectores.colors[num5];
-                Shape shape2 = new Shape();
-                shape2.Type = shapeType;
-                shape2.Color = color2;
-                this.DrawShape(shape2, true);
+                int index = this.rShapes.Next(this.vectores.vectors.Count);
+                Shape.ShapeType type = this.vectores.vectors[index];
+                int índiceColor = this.rShapes.Next(this.vectores.colors.Count);
+                Color color = this.vectores.colors[índiceColor];
+                Shape shape = new Shape();
+                shape.Type = type;
+                shape.Color = color;
+                this.DrawShape(shape, true);
                 this.lbln.Text = (this.n + 1).ToString();
                 this.n++;
                 this.Figura.Visible = true;
@@ -584,31 +583,31 @@ namespace Simulador3.GeoMem
                     this.lblColor.Visible = true;
                 }
                 this.lblColor.BringToFront();
-                this.tNumeric.Value = ((decimal) this.tmrMuestra.Interval) / 1000M;
+                this.tNumeric.Value = this.tmrMuestra.Interval / 1000M;
             }
         }
 
         private int calculaTiempoBlanco(int n)
         {
-            int num = 200;
+            int tiempoBase = 200;
             if (this.configuraciónCompetición.EntrenamientoInicial && this.tiempoConstanteCheckBox.Checked)
             {
                 // A constant blank only applies in initial training with Constant Time checked.
                 // Competition always uses the shrinking 200 ms base.
-                num = (int) (this.blankTimeNumeric.Value * 1000M);
-                return num;
+                tiempoBase = (int) (this.blankTimeNumeric.Value * 1000M);
+                return tiempoBase;
             }
             if (this.configuraciónCompetición.Competición)
             {
-                num = 200;
-                int num2 = (n / 3) + 1;
+                tiempoBase = 200;
+                int grupoCompetición = (n / 3) + 1;
                 // Blank gaps shrink the same way but group on n without decrementing. With the 200
                 // ms base, n 0-2 gives 200 ms, 3-5 gives 160, 6-8 gives 120, 9-11 gives 80 and
                 // 12-14 gives 40.
-                int num3 = ((6 - num2) * num) / 5;
-                if (num3 > 0)
+                int blancoCompetición = ((6 - grupoCompetición) * tiempoBase) / 5;
+                if (blancoCompetición > 0)
                 {
-                    return num3;
+                    return blancoCompetición;
                 }
                 // From n = 15 the formula reaches 0 or goes negative. Returning 1 keeps the gap
                 // positive, because a Windows Forms Timer rejects an Interval below 1.
@@ -616,12 +615,12 @@ namespace Simulador3.GeoMem
             }
             // Outside competition the user's blank time is the base instead of 200 ms. For
             // example, 0.5 s gives 500, 400, 300, 200, 100 ms, then 1 ms.
-            num = (int) (this.blankTimeNumeric.Value * 1000M);
-            int num4 = (n / 3) + 1;
-            int num5 = ((6 - num4) * num) / 5;
-            if (num5 > 0)
+            tiempoBase = (int) (this.blankTimeNumeric.Value * 1000M);
+            int grupo = (n / 3) + 1;
+            int blanco = ((6 - grupo) * tiempoBase) / 5;
+            if (blanco > 0)
             {
-                return num5;
+                return blanco;
             }
             return 1;
         }
@@ -637,19 +636,19 @@ namespace Simulador3.GeoMem
             // Decrementing first puts shapes 1-3 (not 0-2) in the first group, so the first shape
             // gets the full starting time.
             n--;
-            int num = (n / 3) + 1;
+            int grupo = (n / 3) + 1;
             // Each group of three shapes cuts the display time by a fifth of the starting time.
             // With tInicial 1.75 s: shapes 1-3 get 1750 ms, 4-6 get 1400, 7-9 get 1050, 10-12 get
             // 700 and 13-15 get 350. From shape 16 on the formula gives 0 or less, so the floor
             // applies.
-            int num2 = (int) (((6 - num) * (tInicial * 1000M)) / 5M);
-            if (num2 < (mínimo * 1000M))
+            int tiempo = (int) (((6 - grupo) * (tInicial * 1000M)) / 5M);
+            if (tiempo < (mínimo * 1000M))
             {
                 // Floor at mínimo, which is tmm: 0.12 s normally and 0.1 s in the speed test.
                 // Shapes never shrink to zero.
                 return (((int) (mínimo * 1000M)));
             }
-            return num2;
+            return tiempo;
         }
 
         private void DrawShape(Shape shape, bool ajustar)
@@ -862,7 +861,7 @@ namespace Simulador3.GeoMem
 
         private void ajustaTiempo()
         {
-            int num2;
+            int centésimas;
             // Stepping up from 1.00 by 0.01 gives 1.01, which jumps to 1.05, the first step above
             // one second.
             if (this.tNumeric.Value == new decimal(1.01))
@@ -883,14 +882,14 @@ namespace Simulador3.GeoMem
             {
                 // Above one second, values snap down to a multiple of 0.05. For example, 1.23
                 // becomes 1.20. Values of one second or less keep 0.01 steps.
-                num2 = (int) (this.tNumeric.Value * 100M);
-                if ((num2 % 5) != 0)
+                centésimas = (int) (this.tNumeric.Value * 100M);
+                if ((centésimas % 5) != 0)
                 {
-                    num2 /= 5;
+                    centésimas /= 5;
                     // The snapped value is never allowed below the box's Minimum.
-                    if (((num2 * 5) / 100M) >= this.tNumeric.Minimum)
+                    if (((centésimas * 5) / 100M) >= this.tNumeric.Minimum)
                     {
-                        this.tNumeric.Value = (num2 * 5) / 100M;
+                        this.tNumeric.Value = (centésimas * 5) / 100M;
                     }
                     else
                     {
@@ -904,10 +903,10 @@ namespace Simulador3.GeoMem
         {
             // The name index repeats every ten, in palette order. An unknown language gives an
             // empty name.
-            int num = i % 10;
+            int índice = i % 10;
             if (language == "Spanish")
             {
-                switch (num)
+                switch (índice)
                 {
                     case 0:
                         return "Negro";
@@ -942,7 +941,7 @@ namespace Simulador3.GeoMem
             }
             else if (language == "English")
             {
-                switch (num)
+                switch (índice)
                 {
                     case 0:
                         return "Black";
@@ -977,7 +976,7 @@ namespace Simulador3.GeoMem
             }
             else if (language == "German")
             {
-                switch (num)
+                switch (índice)
                 {
                     case 0:
                         return "Schwarz";
@@ -1015,7 +1014,6 @@ namespace Simulador3.GeoMem
 
         private void tNumeric_ValueChanged(object sender, EventArgs e)
         {
-            new Puntuaciones();
             // Steps are 0.01 s at or below one second and 0.05 s above it.
             if (this.tNumeric.Value <= new decimal(1))
             {
@@ -1192,8 +1190,7 @@ namespace Simulador3.GeoMem
         private void MuestraSolucionSoloVectorMode()
         {
             TimeSpan span = DateTime.Now.Subtract(this.relojInicial);
-            TimeSpan span2 = new TimeSpan(0, 3, 0).Subtract(span);
-            this.config.TiempoRestante = span2;
+            this.config.TiempoRestante = new TimeSpan(0, 3, 0).Subtract(span);
             if (this.configuraciónCompetición.Competición && !this.configuraciónCompetición.Amateur)
             {
                 Speed_Memory_Simulator parent = (Speed_Memory_Simulator) this.Parent;
@@ -1254,8 +1251,8 @@ namespace Simulador3.GeoMem
 
         private void color1panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1268,7 +1265,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes1 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color1panel.BackColor = this.colorDialog1.Color;
@@ -1277,15 +1274,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color2panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1295,7 +1292,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes2 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color2panel.BackColor = this.colorDialog1.Color;
@@ -1304,15 +1301,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color3panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1322,7 +1319,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes3 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color3panel.BackColor = this.colorDialog1.Color;
@@ -1331,15 +1328,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color4panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1349,7 +1346,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes4 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color4panel.BackColor = this.colorDialog1.Color;
@@ -1358,15 +1355,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color5panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1376,7 +1373,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes5 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color5panel.BackColor = this.colorDialog1.Color;
@@ -1385,15 +1382,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color6panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1403,7 +1400,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes6 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color6panel.BackColor = this.colorDialog1.Color;
@@ -1412,15 +1409,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color7panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1430,7 +1427,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes7 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color7panel.BackColor = this.colorDialog1.Color;
@@ -1439,15 +1436,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color8panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1457,7 +1454,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes8 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color8panel.BackColor = this.colorDialog1.Color;
@@ -1466,15 +1463,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color9panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1484,7 +1481,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes9 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color9panel.BackColor = this.colorDialog1.Color;
@@ -1493,15 +1490,15 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
 
         private void color10panel_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            while (!flag)
+            bool terminado = false;
+            while (!terminado)
             {
                 if (this.colorDialog1.ShowDialog() == DialogResult.OK)
                 {
@@ -1511,7 +1508,7 @@ namespace Simulador3.GeoMem
                     }
                     else
                     {
-                        flag = true;
+                        terminado = true;
                         Settings.Default.ColorShapes10 = this.colorDialog1.Color;
                         Settings.Default.Save();
                         this.color10panel.BackColor = this.colorDialog1.Color;
@@ -1520,7 +1517,7 @@ namespace Simulador3.GeoMem
                 }
                 else
                 {
-                    flag = true;
+                    terminado = true;
                 }
             }
         }
