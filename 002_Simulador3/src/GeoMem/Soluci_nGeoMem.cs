@@ -201,8 +201,7 @@ namespace Simulador3.GeoMem
             int f;
             int c;
             int fila;
-            PictureBox pictureBox = new PictureBox();
-            pictureBox = (PictureBox)sender;
+            PictureBox pictureBox = (PictureBox)sender;
             if (!corrigiendo)
             {
                 // Names are "f" + figure number + one-digit shape index. Figures 1..9 give three
@@ -267,14 +266,10 @@ namespace Simulador3.GeoMem
             // = 53 - 16 = 37, offsetY = 11 + 28 = 39, row step dy = 176 - 11 = 165, column step =
             // 249 - 53 = 196. For figure 7, shape 3: x = 196 + 37 + 66 = 299, y = 39 + 165 = 204.
             // Moving those labels moves every grid.
-            Point p = labelsNúmeros[0].Location;
-            offsetX = p.X - 16;
-            Point p_2 = labelsNúmeros[0].Location;
-            offsetY = p_2.Y + 28;
-            Point p_3 = labelsNúmeros[5].Location;
-            dy = p_3.Y - labelsNúmeros[0].Location.Y;
-            Point p_4 = labelsNúmeros[1].Location;
-            numerosdx = p_4.X - labelsNúmeros[0].Location.X;
+            offsetX = labelsNúmeros[0].Location.X - 16;
+            offsetY = labelsNúmeros[0].Location.Y + 28;
+            dy = labelsNúmeros[5].Location.Y - labelsNúmeros[0].Location.Y;
+            numerosdx = labelsNúmeros[1].Location.X - labelsNúmeros[0].Location.X;
             nFormas--;
             // Five figures per row, so figure 7 (index 6) sits in row 1, column 1.
             fila = nFormas / 5;
@@ -310,14 +305,10 @@ namespace Simulador3.GeoMem
             // Uses the same anchors as dibujaFormas. The colour row starts at x = 53 - 22 = 31 and
             // y = 11 + 48 = 59. Ten swatches at an 18 px step span 180 px, which fits inside the
             // 196 px column step.
-            Point p = labelsNúmeros[0].Location;
-            offsetX = p.X - 22;
-            Point p_2 = labelsNúmeros[0].Location;
-            offsetY = p_2.Y + 48;
-            Point p_3 = labelsNúmeros[5].Location;
-            dy = p_3.Y - labelsNúmeros[0].Location.Y;
-            Point p_4 = labelsNúmeros[1].Location;
-            numerosdx = p_4.X - labelsNúmeros[0].Location.X;
+            offsetX = labelsNúmeros[0].Location.X - 22;
+            offsetY = labelsNúmeros[0].Location.Y + 48;
+            dy = labelsNúmeros[5].Location.Y - labelsNúmeros[0].Location.Y;
+            numerosdx = labelsNúmeros[1].Location.X - labelsNúmeros[0].Location.X;
             nFormas--;
             fila = nFormas / 5;
             columna = nFormas % 5;
@@ -408,10 +399,9 @@ namespace Simulador3.GeoMem
         {
             for (int i = 0; i < 10; i++)
             {
-                PictureBox pictureBox = new PictureBox();
                 // Resets all ten swatches of the figure to the unselected images used by
                 // dibujaColores.
-                pictureBox = (PictureBox)this.splitContainer1.Panel2.Controls[this.colores[figura-1, i]];
+                PictureBox pictureBox = (PictureBox)this.splitContainer1.Panel2.Controls[this.colores[figura-1, i]];
                 pictureBox.Image = this.imágenes.imágenes[20 + i];
                 pictureBox.BorderStyle = BorderStyle.None;
             }
@@ -421,8 +411,7 @@ namespace Simulador3.GeoMem
         {
             for (int i = 0; i < 8; i++)
             {
-                PictureBox pictureBox = new PictureBox();
-                pictureBox = (PictureBox)this.splitContainer1.Panel2.Controls[this.formas[figura-1, i]];
+                PictureBox pictureBox = (PictureBox)this.splitContainer1.Panel2.Controls[this.formas[figura-1, i]];
                 pictureBox.BorderStyle = BorderStyle.None;
                 pictureBox.BackColor = Color.Transparent;
             }

@@ -459,9 +459,8 @@ namespace Simulador3.GeoMem
 		{
 			if (!corrigiendo)
 			{
-				PictureBox pic = new PictureBox();
 				int columna, fila;
-				pic = (PictureBox) sender;
+				PictureBox pic = (PictureBox) sender;
 				// Names are "f" + figure number + option index, and the option index is always one
 				// digit (0 to 7). So a 3-character name means a figure from 1 to 9, and a
 				// 4-character name means a figure from 10 to 15. For example, "f70" is figure 7,
@@ -624,8 +623,7 @@ namespace Simulador3.GeoMem
             int i;
             for (i = 0; i < 10; i++)
             {
-                Panel pnl = new Panel();
-                pnl = (Panel)splitContainer1.Panel2.Controls[colores[figura - 1, i]];
+                Panel pnl = (Panel)splitContainer1.Panel2.Controls[colores[figura - 1, i]];
                 pnl.BackgroundImage = null;
             }
         }
@@ -633,8 +631,7 @@ namespace Simulador3.GeoMem
         {
             for (int i = 0; i < 8; i++)
             {
-                PictureBox pbx = new PictureBox();
-                pbx = (PictureBox)splitContainer1.Panel2.Controls[formas[figura - 1, i]];
+                PictureBox pbx = (PictureBox)splitContainer1.Panel2.Controls[formas[figura - 1, i]];
                 pbx.BorderStyle = BorderStyle.None;
                 pbx.BackColor = Color.Transparent;
             }
